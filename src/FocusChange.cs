@@ -1,0 +1,9 @@
+/// <summary>
+/// None is 0 and means focus has not changed.
+/// </summary>
+public enum FocusChange
+{
+	None,
+	LostFocus,
+	GainedFocus
+}

@@ -1,0 +1,7 @@
+public enum ImplementationBackend
+{
+	/// <summary>
+	/// SharpDX is 0 and is the only member.
+	/// </summary>
+	SharpDX
+}

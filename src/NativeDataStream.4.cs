@@ -1,0 +1,272 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+public sealed partial class NativeDataStream : Il2CppSystem.Object {
+    /// <summary>
+    /// Every accessor finds its field by adding the offset the runtime reports for that field to
+    /// the native object's address. The offset is queried on each access, not stored.
+    /// Il2CppObjectBaseToPtrNotNull makes any access on a wrapper with no native object fail before
+    /// memory is touched.
+    /// </summary>
+    public unsafe string Title {
+        get {
+            // The field holds a pointer to a native string, so it is read as nint and converted
+            // into a managed string on every get.
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Reference fields are stored through the runtime's write barrier so the native
+            // garbage collector records the new reference; a raw pointer store would bypass it.
+            // Each set hands over a fresh native string converted from the managed value.
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string Description {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string Path {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string Owner {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe HostContext Parent {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent);
+            // A zero pointer means the native field is empty, and it maps to null rather than to a
+            // wrapper around address zero.
+            nint pointer = *(nint*)field;
+            return pointer == 0 ? null : Il2CppObjectPool.Get<HostContext>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Il2CppObjectBaseToPtr is used for the value, unlike the NotNull form used for this,
+            // so assigning null stores a zero reference and clears the field.
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe string Label {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe int Width {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width);
+            // Value fields hold no references, so they are read and written in place without a
+            // barrier. The pointer type must match the native field's width, here four bytes for
+            // an int.
+            return *(int*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width);
+            *(int*)field = value;
+        }
+    }
+
+    public unsafe int Height {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height);
+            return *(int*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height);
+            *(int*)field = value;
+        }
+    }
+
+    public unsafe bool IsEnabled2 {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedField12);
+            // The bool is read and written as a single byte at the field's offset.
+            return *(bool*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedField12);
+            *(bool*)field = value;
+        }
+    }
+
+    public unsafe string Tag {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedField13);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(CachedField13), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe uint Flags {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+            // Flags is read and written as the raw 32-bit value; no bit is interpreted here.
+            return *(uint*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+            *(uint*)field = value;
+        }
+    }
+
+    public unsafe NativeInt16Record Target {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target);
+            nint pointer = *(nint*)field;
+            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeInt16Record>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<NativeControllerMap> Items {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items);
+            nint pointer = *(nint*)field;
+            // Setting Items replaces the array reference held by this object; a zero pointer reads
+            // back as null, not as an empty array.
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NativeControllerMap>>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<InputDeviceState> Children2 {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children2);
+            nint pointer = *(nint*)field;
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<InputDeviceState>>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Children2), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe IoMode Position {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
+            // The enum is read by reinterpreting the field's bytes, so IoMode's underlying type
+            // must have the same size as the native field, or the read would spill into the
+            // neighbouring field.
+            return *(IoMode*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
+            *(IoMode*)field = value;
+        }
+    }
+
+    public unsafe IoMode Size {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size);
+            return *(IoMode*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size);
+            *(IoMode*)field = value;
+        }
+    }
+
+    public unsafe FileShareMode Bounds {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds);
+            // As with IoMode, FileShareMode's underlying type must match the native field's size
+            // for this in-place read and write.
+            return *(FileShareMode*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bounds);
+            *(FileShareMode*)field = value;
+        }
+    }
+
+    public unsafe NativeHandler Handler {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handler);
+            nint pointer = *(nint*)field;
+            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeHandler>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handler), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool IsVisible2 {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedField22);
+            return *(bool*)field;
+        }
+        set {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedField22);
+            *(bool*)field = value;
+        }
+    }
+
+    public unsafe NativeProxy<NativeWrapperBase.FlaggedRecord> Cache {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cache);
+            nint pointer = *(nint*)field;
+            // Generic wrapper types are resolved through the object pool like any other reference
+            // field, and a zero pointer again yields null.
+            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeProxy<NativeWrapperBase.FlaggedRecord>>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cache), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe NativeProxy<NativeWrapperBase.HandleBlock> Index {
+        get {
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
+            nint pointer = *(nint*)field;
+            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeProxy<NativeWrapperBase.HandleBlock>>(pointer);
+        }
+        set {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+}

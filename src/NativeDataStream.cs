@@ -1,0 +1,153 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public sealed partial class NativeDataStream : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Static constructor: the runtime runs it once, before first use of the type, so every cached
+	/// handle below exists before any wrapper member can read it. If any lookup throws, the type
+	/// fails to initialize and every later use of it throws too.
+	/// </summary>
+	static NativeDataStream()
+	{
+		// Everything below depends on this pointer. The assembly name, the empty namespace and the
+		// class name must match the native metadata exactly. If they do not, the pointer is not
+		// valid and every lookup after it is wrong.
+		Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "guPQSlgIIsvSPajCFtlFChQDpwcC");
+		// The class must be initialized in the native runtime before its fields or methods are
+		// used, so its own static setup runs first. This has to come right after the class lookup
+		// and before any field or method lookup.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr);
+		// Field lookups go by exact name. A renamed field in the native assembly gives an unusable
+		// handle here, and nothing fails until that field is read or written.
+		CachedField01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "lzxpQUZstTtgEOdnECvuKmnnbdMG");
+		CachedField02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "pImZBVQIUCwZvokhsSozIIVFrSbi");
+		CachedField03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "UxqtDRuqpGLgNNpHNIibwHQkksNl");
+		CachedField04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "oZMPsLdJSCpRSWFMYXoPJyhjshPT");
+		CachedField05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "hbssxsXbIOatMIBsMiwKUWlUbffo");
+		CachedField06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "jwIvSoDpjPfsEcHzkhbNGnRlntdvA");
+		CachedField07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "MPBeSjnqTHAddCVkHdxESHCavaqnA");
+		CachedField08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "VIxfkDEdHfjgDCaNedIZiLamYKWRA");
+		CachedField09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "ZqeqUttElqjgvkYDmPrTGwTGoNSeA");
+		CachedField10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "vfyXaNOmvvCGMHQSUMIMBLDmdgbSA");
+		CachedField11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "mkiToCQpCfrdJDhWYWDeAlMIobzJ");
+		CachedField12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "DVJKOPUxHVFjNGkTmWqpWasMEjlq");
+		CachedField13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "HgjbrfmBkIjtqKJmtuzuqWpfJXaJ");
+		CachedField14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "gCIElXnMiJsPkYQphpDdgLNvKfst");
+		CachedField15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "WUzFblhzBeRHEjfkdEWpygBOMADG");
+		CachedField16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "SvkFHrguDdbHvICZwMKJjZeYveVx");
+		CachedField17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "evANrETOHEcCJfcdtKXdKjUTKTRFb");
+		CachedField18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "nYZgPubHcalvwHTWPBMKvwAfsCns");
+		CachedField19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "YqScJRCOSSiXXUjJjigXuyNGPRsWA");
+		CachedField20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "mLlibyUjjLNthEPZgtHbOEiRyONW");
+		CachedField21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "bAxBZRiefESvUcEFMpLOBLIGKNjac");
+		CachedField22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "VZQmGFlVdbedCRePPFOxdJHqKWVr");
+		CachedField23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "qSKbtiaWWhAZVzcKxqudFiMXQKXfA");
+		CachedField24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "HDnGRvJrYfHvcppPNPLLBfQgGLpAc");
+		CachedField25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "xCKakxCkOTjrIavKgGGSbpBgRFGjD");
+		CachedField26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "EHzPdyukATQkPqgXswVWJpkLYVKC");
+		CachedField27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "wiGpqOelCacwuJKBnRgAQmYUCkSx");
+		CachedField28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "VnLBXoNRamKkQaecvslSzPcKIKqP");
+		CachedField29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "CvEoaxxpjQNdzMpUAzzTaDCjbhet");
+		CachedField30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, "bnJJolBZpPqvJeayWjZKznyJUrn");
+		// Method lookups go by metadata token, not by name. The tokens run in one unbroken
+		// sequence, 100667029 through 100667100, which gives 72 methods. Each token is tied to one
+		// build of the native assembly. If that assembly is rebuilt, every token must be
+		// regenerated together, because a shifted token silently binds a pointer to a different
+		// method.
+		AddHandlerAPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667029);
+		// The add and remove handlers come in pairs with consecutive tokens. A and B are two
+		// separate events, each with its own add and remove.
+		RemoveHandlerAPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667030);
+		AddHandlerBPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667031);
+		RemoveHandlerBPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667032);
+		GetNativeHandlePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667033);
+		GetExtraHandlePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667034);
+		GetFlag1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667035);
+		GetFlag2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667036);
+		GetText1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667037);
+		GetInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667038);
+		GetItemArray1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667039);
+		GetItemArray2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667040);
+		GetDescriptorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667041);
+		GetText2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667042);
+		GetText3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667043);
+		GetText4Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667044);
+		GetText5Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667045);
+		GetCount1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667046);
+		GetCount2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667047);
+		GetFlag3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667048);
+		GetText6Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667049);
+		GetFlag4Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667050);
+		// Getter and setter tokens sit next to each other (100667051 and 100667052). Both must
+		// point at the same property, or enabling and reading state will disagree.
+		GetIsEnabledPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667051);
+		SetIsEnabledPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667052);
+		// Generated names like this one encode the native signature, here a private constructor
+		// with no parameters. Keep the name in step with the overload it binds.
+		NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667053);
+		// This overload takes four strings, two ints, a bool and then another string, in that
+		// order. Arguments passed through this pointer must follow that order exactly.
+		NativeMethodInfoPtr__ctor_Internal_Void_String_String_String_String_Int32_Int32_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667054);
+		// A third constructor overload, which builds the stream from a descriptor. Its token sits
+		// right after the two constructors above it.
+		ConstructorWithDescriptorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667055);
+		OpenPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667056);
+		ResetPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667057);
+		ClearInternalPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667058);
+		ReadItemPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667059);
+		ReadItemAtPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667060);
+		TryWriteItemPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667061);
+		TryReadBytesPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667062);
+		GetString1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667063);
+		// The string getters and buffer readers alternate, each getter followed by its buffer
+		// reader, from 100667063 through 100667070. Reordering these assignments does not change
+		// the binding, since each pointer takes its token, not its position.
+		TryReadBuffer1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667064);
+		GetString2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667065);
+		TryReadBuffer2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667066);
+		GetString3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667067);
+		TryReadBuffer3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667068);
+		GetString4Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667069);
+		TryReadBuffer4Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667070);
+		WriteBufferPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667071);
+		WriteBufferWithLengthPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667072);
+		ReadNativePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667073);
+		TryReadRecordPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667074);
+		ReadObjectPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667075);
+		WriteBufferAtPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667076);
+		GetReadBufferPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667077);
+		GetWriteBufferPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667078);
+		CreateBufferPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667079);
+		AdvanceCursorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667080);
+		ReadFramePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667081);
+		ReadNativeInternalPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667082);
+		// Start and stop reading are bound as separate entries. Whatever calls them is responsible
+		// for pairing them.
+		StartReadingPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667083);
+		StopReadingPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667084);
+		// This is the public Dispose. OnDispose and DisposeInternal follow it as separate native
+		// methods, so calling one of them does not stand in for the public entry point.
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667085);
+		OnDisposePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667086);
+		DisposeInternalPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667087);
+		TryGetNativeBytesPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667088);
+		GetNativeStringPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667089);
+		CopyNativePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667090);
+		// The open, close, cancel and free routines for native handles are bound one by one. The
+		// order they are called in at runtime is set by the native code, not by the order of these
+		// lookups.
+		OpenNativeFilePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667091);
+		CloseNativeHandlePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667092);
+		CancelNativeIoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667093);
+		FreeNativeHandlePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667094);
+		CreatePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667095);
+		AllocateBufferPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667096);
+		ReadDescriptorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667097);
+		ReadInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667098);
+		ReadItemArray1Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667099);
+		// This is the last token in the range. Adding a method binding means adding its token
+		// here, and it must also be declared as a static field in the partial class.
+		ReadItemArray2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataStream>.NativeClassPtr, 100667100);
+	}
+}

@@ -1,0 +1,10 @@
+public enum TessellationDomain
+{
+	/// <summary>
+	/// Undefined is 0 and is the default.
+	/// </summary>
+	Undefined,
+	Isoline,
+	Triangle,
+	Quad
+}
