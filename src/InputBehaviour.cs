@@ -269,7 +269,7 @@ public sealed class InputBehaviour : Il2CppSystem.Object
 		// The argument block is stack-allocated with one slot per native parameter, in declaration
 		// order; a null text is passed as a null pointer.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(text);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(text);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		// A managed exception thrown by the native method comes back through exc and is rethrown
 		// here as a managed exception; without this line native failures would pass silently.
@@ -373,8 +373,8 @@ public sealed class InputBehaviour : Il2CppSystem.Object
 		// Slot order must match the native signature: the message string first, then the data
 		// object. Either may be null.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchMessage_Private_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -386,8 +386,8 @@ public sealed class InputBehaviour : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostMessage_Private_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

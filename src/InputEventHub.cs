@@ -1,3 +1,4 @@
+using System;
 /// <summary>
 /// Managed wrapper over a native static class: every member forwards to the native runtime, and
 /// nothing here keeps its own state.
