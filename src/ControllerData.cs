@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 /// Wraps a native object by pointer; the static constructor must resolve and initialize the native
 /// class before any instance is built from it.
 /// </summary>
-public class ControllerData : WAgioZMTagdotjSfhhQtGTNDVVNHc
+public class ControllerData : NativeHandle
 {
     static ControllerData()
     {

@@ -13,7 +13,7 @@ using UnityEngine;
 /// Managed proxy over a native object; every member forwards to the native method resolved in the
 /// static constructor, so behaviour lives in the native runtime.
 /// </summary>
-public sealed class ControllerEntry : ICollectionLike
+public sealed class ControllerEntry : Il2CppSystem.ValueType
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_DisplayName_Public_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_StateValue_Public_UserLocality_0;
@@ -62,7 +62,7 @@ public sealed class ControllerEntry : ICollectionLike
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 216716U, XrefRangeEnd = 216718U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool Equals3(Il2CppSystem.Object ao)
+    public override unsafe bool Equals(Il2CppSystem.Object ao)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;

@@ -197,12 +197,8 @@ public partial class ControllerInputManager : PlatformInputManager
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        /// <summary>
-        /// Overrides the base wrapper so calls made through a base-typed reference still reach the
-        /// native virtual method.
-        /// </summary>
         [CallerCount(0)]
-        public unsafe override void RefreshVirtualState()
+        public unsafe void RefreshVirtualState()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             

@@ -322,7 +322,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209592, XrefRangeEnd = 209593, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool TryHandleInput(InputEventArgs type)
+	public unsafe bool TryHandleInput(RawInputDevice type)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;

@@ -96,7 +96,7 @@ public class ControllerStateProxy : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
-    public override unsafe void ZGDULffIUCTJREcklGHRCirmwFid()
+    public unsafe void ZGDULffIUCTJREcklGHRCirmwFid()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;

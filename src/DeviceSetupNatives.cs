@@ -6,12 +6,8 @@ using UnhollowerBaseLib.Attributes;
 /// Static wrapper over native device-setup values; every getter makes a fresh runtime call, so
 /// nothing is cached on the managed side.
 /// </summary>
-public abstract unsafe class DeviceSetupNatives : Il2CppSystem.Object
+public abstract unsafe partial class DeviceSetupNatives : Il2CppSystem.Object
 {
-    private static readonly IntPtr NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInChars_Internal_Static_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_get_GUID_BluetoothClassGuid_Internal_Static_Guid_0;
-    private static readonly IntPtr NativeMethodInfoPtr_get_GUID_DEVINTERFACE_USB_DEVICE_Internal_Static_Guid_0;
 
     public static int MaxDeviceIdLenInBytes
     {

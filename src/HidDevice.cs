@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Rewired_Windows;
 
 /// <summary>
 /// Proxy for a native object: it keeps no state of its own beyond the wrapped pointer. Every member

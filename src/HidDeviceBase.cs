@@ -551,7 +551,7 @@ public class HidDeviceBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe override void OnCleanup()
+	public unsafe void OnCleanup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

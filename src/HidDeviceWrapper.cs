@@ -342,7 +342,7 @@ public class HidDeviceWrapper : InputDeviceBase {
     }
 
     /// <summary>
-    /// Refresh, Initialize, Shutdown and CheckConnection override base members. They look up the
+    /// Refresh, Update, Reset and IsSupported override base members. They look up the
     /// virtual slot on the actual native object first, so a native subclass override is the one
     /// that runs. Calling the stored method pointer directly would skip such overrides.
     /// </summary>
@@ -359,7 +359,7 @@ public class HidDeviceWrapper : InputDeviceBase {
     }
 
     [CallerCount(0)]
-    public unsafe override void Initialize() {
+    public unsafe override void Update() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
@@ -368,7 +368,7 @@ public class HidDeviceWrapper : InputDeviceBase {
     }
 
     [CallerCount(0)]
-    public unsafe override void Shutdown() {
+    public unsafe override void Reset() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
@@ -378,7 +378,7 @@ public class HidDeviceWrapper : InputDeviceBase {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 211854, XrefRangeEnd = 211857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override bool CheckConnection() {
+    public unsafe override bool IsSupported() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;

@@ -128,16 +128,6 @@ public partial class HidInterop : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CallerCount(5)]
-	[CachedScanResults(RefRangeStart = 497474, RefRangeEnd = 497479, XrefRangeStart = 497462, XrefRangeEnd = 497474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Update()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 497506, XrefRangeEnd = 497507, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Initialize2()

@@ -1,5 +1,5 @@
 public partial class HidInterop : Il2CppSystem.Object {
-	public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher> ValueWatchers {
+	public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher<nint>> ValueWatchers {
 		get {
 			nint @object = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is counted from the start of the native object, header included, so
@@ -7,7 +7,7 @@ public partial class HidInterop : Il2CppSystem.Object {
 			nint num = *(nint*)((byte*)(void*)@object + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::HidInterop.NativeFieldInfoPtr_jEGDxhkQSycnbHJxaGHGwBwVgcT));
 			// A zero pointer means the native field is empty, so null is returned instead of a
 			// wrapper around address 0.
-			return (num == 0) ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>(num);
+			return (num == 0) ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher<nint>>(num);
 		}
 		set {
 			nint num = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -29,7 +29,7 @@ public partial class HidInterop : Il2CppSystem.Object
 			}
 		}
 
-		public virtual HidAttributes Attributes
+		public virtual Rewired_Windows.HidDeviceInfo Attributes
 		{
 			[CallerCount(10)]
 			get
@@ -38,7 +38,7 @@ public partial class HidInterop : Il2CppSystem.Object
 				IntPtr exc = IntPtr.Zero;
 				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_vdJHJqfqbyzlsrTISxnDnxSrLwF_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (val == IntPtr.Zero) ? null : new HidAttributes(val);
+				return (val == IntPtr.Zero) ? null : new Rewired_Windows.HidDeviceInfo(val);
 			}
 		}
 
@@ -143,7 +143,7 @@ public partial class HidInterop : Il2CppSystem.Object
 		/// Each call asks the native side again and wraps whatever array it returns, so two reads
 		/// may give distinct wrapper objects.
 		/// </summary>
-		public virtual Il2CppReferenceArray<HidButtonCapabilities> ButtonCapabilityList
+		public virtual Il2CppReferenceArray<HidValueCaps2> ButtonCapabilityList
 		{
 			[CallerCount(2)]
 			get
@@ -152,11 +152,11 @@ public partial class HidInterop : Il2CppSystem.Object
 				IntPtr exc = IntPtr.Zero;
 				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_ArrayOf_kxBbpMJXMlaVXrnIjzGjUYKOBntl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (val == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidButtonCapabilities>(val);
+				return (val == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps2>(val);
 			}
 		}
 
-		public virtual Il2CppReferenceArray<HidValueCapabilities> ValueCapabilityList
+		public virtual Il2CppReferenceArray<HidValueCaps> ValueCapabilityList
 		{
 			[CallerCount(0)]
 			get
@@ -165,7 +165,7 @@ public partial class HidInterop : Il2CppSystem.Object
 				IntPtr exc = IntPtr.Zero;
 				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_ArrayOf_JNXGqljpfwdWaoUuBSRgIkdpAsC_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (val == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCapabilities>(val);
+				return (val == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps>(val);
 			}
 		}
 

@@ -1,8 +1,6 @@
 using Il2CppSystem.IO;
 using Il2CppSystem.Text;
 using Rewired.ControllerExtensions;
-using Rewired.HIDMapping;
-using Rewired.Hid;
 using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Enums;

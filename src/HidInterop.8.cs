@@ -108,20 +108,20 @@ public partial class HidInterop : Il2CppSystem.Object
             }
         }
 
-        public unsafe HidAttributes Owner
+        public unsafe Rewired_Windows.HidDeviceInfo Owner
         {
             get
             {
                 IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_YGqREoXJguYLKUTzeXpIVntGgbN);
                 IntPtr intPtr = *(IntPtr*)pointer.ToPointer();
-                HidAttributes result;
+                Rewired_Windows.HidDeviceInfo result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new HidAttributes(intPtr);
+                    result = new Rewired_Windows.HidDeviceInfo(intPtr);
                 }
                 return result;
             }
@@ -248,20 +248,20 @@ public partial class HidInterop : Il2CppSystem.Object
         /// the wrapper change the device's own table. Assigning a new array replaces the reference
         /// only.
         /// </summary>
-        public unsafe Il2CppReferenceArray<HidButtonCapabilities> Items
+        public unsafe Il2CppReferenceArray<HidValueCaps2> Items
         {
             get
             {
                 IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldItems);
                 IntPtr intPtr = *(IntPtr*)pointer.ToPointer();
-                Il2CppReferenceArray<HidButtonCapabilities> result;
+                Il2CppReferenceArray<HidValueCaps2> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppReferenceArray<HidButtonCapabilities>(intPtr);
+                    result = new Il2CppReferenceArray<HidValueCaps2>(intPtr);
                 }
                 return result;
             }
@@ -272,20 +272,20 @@ public partial class HidInterop : Il2CppSystem.Object
             }
         }
 
-        public unsafe Il2CppReferenceArray<HidValueCapabilities> Entries
+        public unsafe Il2CppReferenceArray<HidValueCaps> Entries
         {
             get
             {
                 IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_ASsrWSPsOHqtDkayvqUGZwGtXeD);
                 IntPtr intPtr = *(IntPtr*)pointer.ToPointer();
-                Il2CppReferenceArray<HidValueCapabilities> result;
+                Il2CppReferenceArray<HidValueCaps> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppReferenceArray<HidValueCapabilities>(intPtr);
+                    result = new Il2CppReferenceArray<HidValueCaps>(intPtr);
                 }
                 return result;
             }

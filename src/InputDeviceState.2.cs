@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class InputDeviceState : Il2CppSystem.Object
+public class InputDeviceState4 : Il2CppSystem.Object
 {
 	public unsafe NativeObjectProxy ActiveSource
 	{
@@ -11,7 +11,7 @@ public class InputDeviceState : Il2CppSystem.Object
 			// Reads the managed pointer stored in the native field; the object base must be
 			// non-null, and the offset comes from field metadata resolved once in the static
 			// constructor.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_ActiveSource));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_ActiveSource));
 			nint num2 = *(nint*)num;
 			NativeObjectProxy result;
 			// A zero pointer in the native field maps to null, so callers never get a proxy that
@@ -35,7 +35,7 @@ public class InputDeviceState : Il2CppSystem.Object
 			// collected or moved without notice.
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null value becomes a zero pointer here, which the getter then reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_ActiveSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_ActiveSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -45,12 +45,12 @@ public class InputDeviceState : Il2CppSystem.Object
 		{
 			// Value fields are read and written directly at base plus offset with no barrier,
 			// because they hold no object references.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Priority));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Priority));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Priority)) = value;
+			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Priority)) = value;
 		}
 	}
 
@@ -62,12 +62,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Timestamp));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Timestamp));
 			return *(long*)num;
 		}
 		set
 		{
-			*(long*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Timestamp)) = value;
+			*(long*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Timestamp)) = value;
 		}
 	}
 
@@ -75,12 +75,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Duration));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Duration));
 			return *(long*)num;
 		}
 		set
 		{
-			*(long*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Duration)) = value;
+			*(long*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Duration)) = value;
 		}
 	}
 
@@ -88,12 +88,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Retries));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Retries));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Retries)) = value;
+			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Retries)) = value;
 		}
 	}
 
@@ -104,12 +104,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_IsEnabled));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_IsEnabled));
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_IsEnabled)) = value;
+			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_IsEnabled)) = value;
 		}
 	}
 
@@ -121,12 +121,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Flags));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Flags));
 			return *(uint*)num;
 		}
 		set
 		{
-			*(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_Flags)) = value;
+			*(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_Flags)) = value;
 		}
 	}
 
@@ -134,12 +134,12 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_IsLocked));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_IsLocked));
 			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState.NativeFieldInfoPtr_IsLocked)) = value;
+			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDeviceState4.NativeFieldInfoPtr_IsLocked)) = value;
 		}
 	}
 
@@ -148,7 +148,7 @@ public class InputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr));
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr));
 		}
 	}
 
@@ -162,7 +162,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		// Throws early if the wrapper has no native object, before any invoke is tried.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(InputDeviceState4.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -172,40 +172,40 @@ public class InputDeviceState : Il2CppSystem.Object
 	/// Resolves the class, field and method handles once per type; every accessor above relies on
 	/// these being set before first use.
 	/// </summary>
-	static InputDeviceState()
+	static InputDeviceState4()
 	{
-		Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "MDKewUWOKygoknokDLtsRMNXyER");
+		Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "MDKewUWOKygoknokDLtsRMNXyER");
 		// Runs the native static initializer so static state is ready before any field or method
 		// is touched.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr);
-		InputDeviceState.NativeFieldInfoPtr_ActiveSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "MlobDRPxbmlHjFDCxlNQsggADvxB");
-		InputDeviceState.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "UylDbyzLYRSPLiJrpmdnafAWEKha");
-		InputDeviceState.NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "rkFunxcJuhUfgiyGqzgYgOledks");
-		InputDeviceState.NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "ejHetEXJUyYNqgmTQdrDKTSZfUFI");
-		InputDeviceState.NativeFieldInfoPtr_Retries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "apooCwSRmQeCIylOeKqtwqCoUTp");
-		InputDeviceState.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "SBxqaTYUTPeoHfCoGqOuYNPWKqK");
-		InputDeviceState.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "RfpIUXAdmVvvDyAPLsjceWdCJhl");
-		InputDeviceState.NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, "qCyeROasFnJmaEJMACZydOijuQgZ");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr);
+		InputDeviceState4.NativeFieldInfoPtr_ActiveSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "MlobDRPxbmlHjFDCxlNQsggADvxB");
+		InputDeviceState4.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "UylDbyzLYRSPLiJrpmdnafAWEKha");
+		InputDeviceState4.NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "rkFunxcJuhUfgiyGqzgYgOledks");
+		InputDeviceState4.NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "ejHetEXJUyYNqgmTQdrDKTSZfUFI");
+		InputDeviceState4.NativeFieldInfoPtr_Retries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "apooCwSRmQeCIylOeKqtwqCoUTp");
+		InputDeviceState4.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "SBxqaTYUTPeoHfCoGqOuYNPWKqK");
+		InputDeviceState4.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "RfpIUXAdmVvvDyAPLsjceWdCJhl");
+		InputDeviceState4.NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, "qCyeROasFnJmaEJMACZydOijuQgZ");
 		// Methods are found by metadata token, not by name, so these numbers only fit the assembly
 		// they were read from.
-		InputDeviceState.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663342);
-		InputDeviceState.NativeMethodInfoPtr_Read_Public_Int32_ptr_Byte_Int32_Int32_byref_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663343);
-		InputDeviceState.NativeMethodInfoPtr_Read_Public_Int32_ArrayOf_Byte_Int32_byref_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663344);
-		InputDeviceState.NativeMethodInfoPtr_Read_Public_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663345);
-		InputDeviceState.NativeMethodInfoPtr_Write_Public_Int32_ptr_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663346);
-		InputDeviceState.NativeMethodInfoPtr_Write_Public_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663347);
-		InputDeviceState.NativeMethodInfoPtr_Allocate_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663348);
-		InputDeviceState.NativeMethodInfoPtr_Resize_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663349);
-		InputDeviceState.NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663350);
-		InputDeviceState.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663351);
-		InputDeviceState.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663352);
-		InputDeviceState.NativeMethodInfoPtr_DisposeCore_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState>.NativeClassPtr, 100663353);
+		InputDeviceState4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663342);
+		InputDeviceState4.NativeMethodInfoPtr_Read_Public_Int32_ptr_Byte_Int32_Int32_byref_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663343);
+		InputDeviceState4.NativeMethodInfoPtr_Read_Public_Int32_ArrayOf_Byte_Int32_byref_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663344);
+		InputDeviceState4.NativeMethodInfoPtr_Read_Public_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663345);
+		InputDeviceState4.NativeMethodInfoPtr_Write_Public_Int32_ptr_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663346);
+		InputDeviceState4.NativeMethodInfoPtr_Write_Public_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663347);
+		InputDeviceState4.NativeMethodInfoPtr_Allocate_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663348);
+		InputDeviceState4.NativeMethodInfoPtr_Resize_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663349);
+		InputDeviceState4.NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663350);
+		InputDeviceState4.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663351);
+		InputDeviceState4.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663352);
+		InputDeviceState4.NativeMethodInfoPtr_DisposeCore_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceState4>.NativeClassPtr, 100663353);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object at this address; it allocates nothing.
 	/// </summary>
-	public InputDeviceState(IntPtr pointer) : base(pointer)
+	public InputDeviceState4(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -217,7 +217,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		// Dispose is invoked through the method pointer itself, without a virtual lookup, since
 		// the native method is final.
-		IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(InputDeviceState4.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -228,7 +228,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		// Finalize is looked up as a virtual on the live object first, so an override in a native
 		// subclass is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputDeviceState.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputDeviceState4.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

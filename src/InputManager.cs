@@ -14,7 +14,7 @@ using UnityEngine;
 /// Managed view of a native input manager. Every member forwards to native fields or methods
 /// resolved once in the static constructor.
 /// </summary>
-public class InputManager : ICollectionLike
+public class InputManager : Il2CppSystem.Object
 {
 	public static unsafe InputManager Instance
 	{

@@ -71,7 +71,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
 		}
 
 		[CallerCount(0)]
-		public override unsafe void siprEqQZeyfyDTIAUpVBGGNliDIy() {
+		public unsafe void siprEqQZeyfyDTIAUpVBGGNliDIy() {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;

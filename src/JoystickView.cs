@@ -354,12 +354,12 @@ public class JoystickView : RawInputDevice
         set { WritePointer(this, NativeFieldInfoPtr_Entries, value); }
     }
 
-    public Il2CppReferenceArray<InputDeviceState2> Pending
+    public Il2CppReferenceArray<WindowsInputWrapper> Pending
     {
         get
         {
             IntPtr pointer = ReadPointer(this, NativeFieldInfoPtr_Pending);
-            return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<InputDeviceState2>(pointer);
+            return pointer == IntPtr.Zero ? null : new Il2CppReferenceArray<WindowsInputWrapper>(pointer);
         }
         set { WritePointer(this, NativeFieldInfoPtr_Pending, value); }
     }

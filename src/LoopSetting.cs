@@ -20,7 +20,7 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ntEXdRbbuFfPDdymCjckPITyOQtMA));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr17));
 					return *(float*)(void*)value;
 				}
 				// This is a plain float store with no write barrier, because the field holds no
@@ -28,7 +28,7 @@ public partial class PlatformInputBridge2
 				// value, including NaN or a negative, reaches the native side exactly as written.
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ntEXdRbbuFfPDdymCjckPITyOQtMA));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr17));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -37,12 +37,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tACiFVHLQyCAPhmCtjVdzIBehVcMA));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr18));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tACiFVHLQyCAPhmCtjVdzIBehVcMA));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr18));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -51,12 +51,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GhyMnWvtYURFvillXMXMJAYAnlTB));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr19));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GhyMnWvtYURFvillXMXMJAYAnlTB));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr19));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -93,12 +93,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_efhGAVfTPFpcHGgvKUtiLGBPufSp));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr22));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_efhGAVfTPFpcHGgvKUtiLGBPufSp));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr22));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -112,7 +112,7 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZpCzvHtiyuPiDWlZXMOsHTpyuNaf));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr23));
 					IntPtr intPtr = *(IntPtr*)(void*)value;
 					return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(intPtr);
 				}
@@ -123,7 +123,7 @@ public partial class PlatformInputBridge2
 					// Unlike the NotNull form, Il2CppObjectBaseToPtr accepts a null value, which
 					// clears the field.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZpCzvHtiyuPiDWlZXMOsHTpyuNaf)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr23)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -131,12 +131,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlZfIWdNRmEsxbKtiMmKJvxGGiahE));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr24));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlZfIWdNRmEsxbKtiMmKJvxGGiahE));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr24));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -163,12 +163,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kxMcmfKdGWsiFVfRhagVEfohdexL));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr26));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kxMcmfKdGWsiFVfRhagVEfohdexL));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr26));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -177,12 +177,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KlizosLosQINPBnLvYpQEHwQSMVx));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr27));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KlizosLosQINPBnLvYpQEHwQSMVx));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr27));
 					*(float*)(void*)value2 = value;
 				}
 			}
@@ -191,12 +191,12 @@ public partial class PlatformInputBridge2
 			{
 				get
 				{
-					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAjFSnNeUZqIVSpylardkyXJRoGwA));
+					IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr28));
 					return *(float*)(void*)value;
 				}
 				set
 				{
-					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAjFSnNeUZqIVSpylardkyXJRoGwA));
+					IntPtr value2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr28));
 					*(float*)(void*)value2 = value;
 				}
 			}

@@ -156,13 +156,13 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 222231, XrefRangeEnd = 222236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe ObjectResult GetOptions()
+	public unsafe DeviceReport GetOptions()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr_vHOPRKJnKwNyZQdHtEFWDVWSJEAPA_Public_Virtual_Final_New_dRpkaBuRIuYTJvWLsTHmcbepaAsjA_0, ptr, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<ObjectResult>(intPtr2) : null;
+		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<DeviceReport>(intPtr2) : null;
 	}
 
 	[CallerCount(0)]

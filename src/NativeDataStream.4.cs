@@ -258,11 +258,11 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
         }
     }
 
-    public unsafe NativeProxy<NativeWrapperBase.HandleBlock> Index {
+    public unsafe NativeProxy<HandleBlock> Index {
         get {
             nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
             nint pointer = *(nint*)field;
-            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeProxy<NativeWrapperBase.HandleBlock>>(pointer);
+            return pointer == 0 ? null : Il2CppObjectPool.Get<NativeProxy<HandleBlock>>(pointer);
         }
         set {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

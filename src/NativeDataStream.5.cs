@@ -188,7 +188,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 		}
 	}
 	/// <summary>
-	/// Callback that takes an integer index and returns an ObjectResult, or null.
+	/// Callback that takes an integer index and returns a DeviceReport, or null.
 	/// </summary>
 	public sealed class ObjectProvider : Il2CppSystem.MulticastDelegate
 	{
@@ -211,7 +211,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 		
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe ObjectResult EndInvoke(Il2CppSystem.IAsyncResult result)
+		public unsafe DeviceReport EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
@@ -220,14 +220,14 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeDataStream.ObjectProvider.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_ObjectResult_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			System.IntPtr intPtr3 = intPtr2;
-			return (!(intPtr2 == System.IntPtr.Zero)) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObjectResult>(intPtr3) : null;
+			return (!(intPtr2 == System.IntPtr.Zero)) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DeviceReport>(intPtr3) : null;
 		}
 		
 		public ObjectProvider(System.IntPtr pointer) : base(pointer)
 		{
 		}
 		
-		public static implicit operator ObjectProvider(System.Func<System.Int32, ObjectResult> d)
+		public static implicit operator ObjectProvider(System.Func<System.Int32, DeviceReport> d)
 		{
 			return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<NativeDataStream.ObjectProvider>(d);
 		}

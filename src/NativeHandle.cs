@@ -10,29 +10,29 @@ using UnhollowerBaseLib.Stubs;
 /// holds the object pointer.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
-public class NativeHandle : Il2CppSystem.Object
+public class NativeHandle4 : Il2CppSystem.Object
 {
-    public NativeHandle(IntPtr pointer) : base(pointer)
+    public NativeHandle4(IntPtr pointer) : base(pointer)
     {
     }
     
-    static NativeHandle()
+    static NativeHandle4()
     {
-        Il2CppClassPointerStore<NativeHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TdrAPBUIDOqfyKhFGamLtatkUNr");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr);
+        Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TdrAPBUIDOqfyKhFGamLtatkUNr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr);
         // The RawPointer accessors read this field's offset on every call, so the lookup must
         // succeed here or every access will use a bad field handle.
-        NativeHandle.NativeFieldInfoPtr_RawPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, "NFXNVfBuOaBWGrOFHUqoGfqTRJP");
-        NativeHandle.NativeMethodInfoPtr_op_Implicit_Public_Static_NativeHandle_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664800);
-        NativeHandle.NativeMethodInfoPtr_op_Implicit_Public_Static_ptr_Void_NativeHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664801);
-        NativeHandle.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664802);
-        NativeHandle.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664803);
-        NativeHandle.NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664804);
-        NativeHandle.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, 100664805);
+        NativeHandle4.NativeFieldInfoPtr_RawPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, "NFXNVfBuOaBWGrOFHUqoGfqTRJP");
+        NativeHandle4.NativeMethodInfoPtr_op_Implicit_Public_Static_NativeHandle_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664800);
+        NativeHandle4.NativeMethodInfoPtr_op_Implicit_Public_Static_ptr_Void_NativeHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664801);
+        NativeHandle4.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664802);
+        NativeHandle4.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664803);
+        NativeHandle4.NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664804);
+        NativeHandle4.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr, 100664805);
     }
 
     [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-    public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NativeHandle>.NativeClassPtr));
+    public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr));
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0x0, RefRangeEnd = 0x0, XrefRangeStart = 0x7A43B, XrefRangeEnd = 0x7A445, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -44,7 +44,7 @@ public class NativeHandle : Il2CppSystem.Object
         IntPtr *param = stackalloc IntPtr[0];
         // Resolving the virtual method on the actual object lets a native override run instead of
         // the base slot.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle4.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null native string comes back as null.
         return IL2CPP.Il2CppStringToManaged(ret);
@@ -56,7 +56,7 @@ public class NativeHandle : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr *param = stackalloc IntPtr[0];
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle4.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed int returned by the native call is unboxed and read directly, so the return
         // type must stay Int32.
@@ -65,7 +65,7 @@ public class NativeHandle : Il2CppSystem.Object
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0x0, RefRangeEnd = 0x0, XrefRangeStart = 0x7A445, XrefRangeEnd = 0x7A446, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public unsafe System.Boolean IsSameAs(NativeHandle other)
+    public unsafe System.Boolean IsSameAs(NativeHandle4 other)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -75,7 +75,7 @@ public class NativeHandle : Il2CppSystem.Object
         *param = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Unlike ToString, Equals and GetHashCode, this is a non-virtual call that invokes the
         // method handle directly.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeHandle.NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeHandle4.NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -88,7 +88,7 @@ public class NativeHandle : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         IntPtr *param = stackalloc IntPtr[1];
         *param = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeHandle4.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -115,11 +115,11 @@ public class NativeHandle : Il2CppSystem.Object
     {
         get
         {
-            return *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeHandle.NativeFieldInfoPtr_RawPointer)));
+            return *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeHandle4.NativeFieldInfoPtr_RawPointer)));
         }
         set
         {
-            *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeHandle.NativeFieldInfoPtr_RawPointer))) = value;
+            *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeHandle4.NativeFieldInfoPtr_RawPointer))) = value;
         }
     }
     

@@ -127,7 +127,7 @@ public class NativeInputMap : NativeWrapper4
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220158, XrefRangeEnd = 220160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override IntPtr GetHandle()
+	public unsafe override IntPtr GetNativePointer()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -148,7 +148,7 @@ public class NativeInputMap : NativeWrapper4
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			// Dispatched virtually, like GetHandle.
+			// Dispatched virtually, like GetNativePointer.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Priority), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);

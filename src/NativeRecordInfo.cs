@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using IntPtr = System.IntPtr;
 
-public class NativeRecordInfo : Il2CppSystem.Object
+public partial class NativeRecordInfo : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Each accessor here calls the native getter or setter through the runtime, so any logic in

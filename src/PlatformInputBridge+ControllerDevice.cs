@@ -5,12 +5,12 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 
 public partial class PlatformInputBridge {
-	public partial class ControllerDevice : Il2CppSystem.Object {
+	public partial class JoystickRecord : Il2CppSystem.Object {
 		/// <summary>
 		/// Wraps a native object that already exists at this pointer; no native instance is created
 		/// here.
 		/// </summary>
-		public ControllerDevice(System.IntPtr pointer) : base(pointer) { }
+		public JoystickRecord(System.IntPtr pointer) : base(pointer) { }
 
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 215589, RefRangeEnd = 215592, XrefRangeStart = 215589, XrefRangeEnd = 215589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -120,7 +120,7 @@ public partial class PlatformInputBridge {
 		}
 
 		[CallerCount(0)]
-		public override unsafe void Tick() {
+		public unsafe void Tick() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
@@ -131,7 +131,7 @@ public partial class PlatformInputBridge {
 		}
 
 		[CallerCount(0)]
-		public static unsafe System.Int32 CompareDevices(PlatformInputBridge.ControllerDevice ao, PlatformInputBridge.ControllerDevice ap) {
+		public static unsafe System.Int32 CompareDevices(PlatformInputBridge.JoystickRecord ao, PlatformInputBridge.JoystickRecord ap) {
 			// Static, so there is no instance check and the instance pointer is zero; a null
 			// device is passed on as a zero pointer.
 			IntPtr exc = default;
@@ -145,7 +145,7 @@ public partial class PlatformInputBridge {
 		}
 
 		[CallerCount(0)]
-		public static unsafe System.Int32 CompareDeviceOrder(PlatformInputBridge.ControllerDevice ao, PlatformInputBridge.ControllerDevice ap) {
+		public static unsafe System.Int32 CompareDeviceOrder(PlatformInputBridge.JoystickRecord ao, PlatformInputBridge.JoystickRecord ap) {
 			IntPtr exc = default;
 			var args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(ao);
@@ -159,65 +159,65 @@ public partial class PlatformInputBridge {
 		public unsafe System.Int32 Priority {
 			// Value-type field, read and written at its native offset; no write barrier is needed
 			// because it holds no object reference.
-			get => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Priority));
-			set => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Priority)) = value;
+			get => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Priority));
+			set => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Priority)) = value;
 		}
 
 		/// <summary>[Il2Cpp Field] Type: Int32</summary>
 		public unsafe System.Int32 Flags {
-			get => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Flags));
-			set => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Flags)) = value;
+			get => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Flags));
+			set => *(System.Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Flags)) = value;
 		}
 
 		/// <summary>[Il2Cpp Field] Type: Guid</summary>
 		public unsafe Il2CppSystem.Guid InstanceGuid {
 			// Guid is a struct, so the getter hands back a copy; changing that copy leaves the
 			// device unchanged until it is assigned back through the setter.
-			get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer03));
-			set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer03)) = value;
+			get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer03));
+			set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer03)) = value;
 		}
 
 		/// <summary>[Il2Cpp Field] Type: String</summary>
 		public unsafe System.String DisplayName {
-			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer04)));
+			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer04)));
 			// A reference field must be stored through the GC write barrier so the collector sees
 			// the new string; ManagedStringToIl2Cpp allocates a fresh native string on every set.
-			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer04)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer04)), IL2CPP.ManagedStringToIl2Cpp(value)); }
 		}
 
 		/// <summary>[Il2Cpp Field] Type: PlatformInputBridge/ControllerEvent</summary>
 		public unsafe PlatformInputBridge.ControllerEvent Profile {
 			// Reads the field twice, first to map an empty slot to null, then to fetch the pooled
 			// wrapper for the stored pointer.
-			get => *(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Profile)) == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputBridge.ControllerEvent>(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Profile)));
+			get => *(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Profile)) == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputBridge.ControllerEvent>(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Profile)));
 			// Assigning null clears the field, also through the write barrier.
-			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_Profile)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_Profile)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 		}
 
 		/// <summary>[Il2Cpp Field] Type: String</summary>
 		public unsafe System.String ProductName {
-			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_ProductName)));
-			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_ProductName)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_ProductName)));
+			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_ProductName)), IL2CPP.ManagedStringToIl2Cpp(value)); }
 		}
 
 		/// <summary>[Il2Cpp Field] Type: String</summary>
 		public unsafe System.String SerialNumber {
-			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer07)));
-			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer07)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+			get => IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer07)));
+			set { var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer07)), IL2CPP.ManagedStringToIl2Cpp(value)); }
 		}
 
 		/// <summary>[Il2Cpp Field] Type: Guid</summary>
 		public unsafe Il2CppSystem.Guid DeviceGuid2 {
-			get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_DeviceGuid2));
-			set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.NativeFieldInfoPtr_DeviceGuid2)) = value;
+			get => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_DeviceGuid2));
+			set => *(Il2CppSystem.Guid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.NativeFieldInfoPtr_DeviceGuid2)) = value;
 		}
 
 		/// <summary>[Il2Cpp Field] Type: PidVid</summary>
 		public unsafe Rewired.PidVid VendorProduct {
 			// PidVid is read as raw memory at the field offset, so its managed layout has to match
 			// the native one.
-			get => *(Rewired.PidVid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer09));
-			set => *(Rewired.PidVid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerDevice.ControllerFieldPointer09)) = value;
+			get => *(Rewired.PidVid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer09));
+			set => *(Rewired.PidVid*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickRecord.ControllerFieldPointer09)) = value;
 		}
 	}
 }

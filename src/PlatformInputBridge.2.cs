@@ -186,11 +186,11 @@ public partial class PlatformInputBridge : PlatformInputManager
         /// <summary>
         /// These are handles to the native field and methods of this class, fixed once assigned.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_Records;
+        private static readonly nint NativeFieldInfoPtr_ljWGzjHbsmGQdTlgdcwwljzQOvWX;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr_AddRecord_Public_Void_JoystickRecord_0;
-        private static readonly nint NativeMethodInfoPtr_TryGetRecord_Public_Boolean_JoystickRecord_RecordCursor_0;
-        private static readonly nint NativeMethodInfoPtr_GetEntries_Public_IEnumerable_1_ControllerMapEntry_JoystickRecord_RecordCursor_0;
-        private static readonly nint NativeMethodInfoPtr_StoreRecord_Private_Void_Int32_Guid_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_QXQbOHFcpPbqdquvtnqzmaEXjkxK_Public_Void_zmCRhoKbysElstRALkvgzPSOaBlS_0;
+        private static readonly nint NativeMethodInfoPtr_PHYdwiDwfiFCqtOfomXZBiqHrbze_Public_Boolean_zmCRhoKbysElstRALkvgzPSOaBlS_lIrhzHPZlUgFVNvEwiMCbPheloHf_0;
+        private static readonly nint NativeMethodInfoPtr_LrgCjqcHfJjjBJifPArsWgCYxjCkA_Public_IEnumerable_1_DMLWbmLJpAHZmqtCLSXvbyvfAOGD_zmCRhoKbysElstRALkvgzPSOaBlS_lIrhzHPZlUgFVNvEwiMCbPheloHf_0;
+        private static readonly nint NativeMethodInfoPtr_hyLJJspQdcSCTaSviSqKHedoGTbb_Private_Void_Int32_Guid_Int32_0;
     }
 }

@@ -9,6 +9,48 @@ using Rewired.Data;
 
 public partial class PlatformInputBridge(nint pointer) : PlatformInputManager(pointer)
 {
+	private static readonly IntPtr NativeFieldInfoPtr_fFpVLZRmepDwltduqIZmRLTXtzyU;
+
+	private static readonly IntPtr nativeActiveSourceInfo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_KARUTTAAmVITGfbOcUTQmsRNdKPIA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MQCWYUXgSDeJYWlQoTImrdVsAgpS;
+
+	private static readonly IntPtr nativeSourceModeInfo;
+
+	private static readonly IntPtr nativeUseUnityJoysticksInfo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_weIZeSpEgAHoSTardOrUFBbNRBjI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pYPDrfjTqgpqHgmnrtTEbexxOACq;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HgkpebDTiUjsiqdRmUvveRPgAyNn;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jVTAVmOpWdPaDLelJoMoZWZEoiKb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OAGLotncUSxjeqjrLFVPDVQRXqKWA;
+
+	private static readonly IntPtr nativePidVidFilterInfo;
+
+	static PlatformInputBridge()
+	{
+		Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "PlatformInputBridge");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr);
+		NativeFieldInfoPtr_fFpVLZRmepDwltduqIZmRLTXtzyU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "fFpVLZRmepDwltduqIZmRLTXtzyU");
+		nativeActiveSourceInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ActiveInputSource");
+		NativeFieldInfoPtr_KARUTTAAmVITGfbOcUTQmsRNdKPIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "KARUTTAAmVITGfbOcUTQmsRNdKPIA");
+		NativeFieldInfoPtr_MQCWYUXgSDeJYWlQoTImrdVsAgpS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "MQCWYUXgSDeJYWlQoTImrdVsAgpS");
+		nativeSourceModeInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputMode");
+		nativeUseUnityJoysticksInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "IsRawInputEnabled");
+		NativeFieldInfoPtr_weIZeSpEgAHoSTardOrUFBbNRBjI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "weIZeSpEgAHoSTardOrUFBbNRBjI");
+		NativeFieldInfoPtr_pYPDrfjTqgpqHgmnrtTEbexxOACq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "pYPDrfjTqgpqHgmnrtTEbexxOACq");
+		NativeFieldInfoPtr_HgkpebDTiUjsiqdRmUvveRPgAyNn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "HgkpebDTiUjsiqdRmUvveRPgAyNn");
+		NativeFieldInfoPtr_jVTAVmOpWdPaDLelJoMoZWZEoiKb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "jVTAVmOpWdPaDLelJoMoZWZEoiKb");
+		NativeFieldInfoPtr_OAGLotncUSxjeqjrLFVPDVQRXqKWA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "OAGLotncUSxjeqjrLFVPDVQRXqKWA");
+		nativePidVidFilterInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "DeviceFilter");
+	}
+
 	/// <summary>
 	/// Static state read straight from the native static field. It can be queried before any bridge
 	/// instance exists.
@@ -331,59 +373,59 @@ public partial class PlatformInputBridge(nint pointer) : PlatformInputManager(po
 		/// Native field handles for the record's fields. Being static readonly, they are fixed once
 		/// the type is initialised.
 		/// </summary>
-		private static readonly IntPtr ControllerFieldPointer01;
+		private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-		private static readonly IntPtr ControllerFieldPointer02;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
 		private static readonly IntPtr ControllerFieldPointer03;
 
 		private static readonly IntPtr ControllerFieldPointer04;
 
-		private static readonly IntPtr ControllerFieldPointer05;
+		private static readonly IntPtr NativeFieldInfoPtr_Profile;
 
-		private static readonly IntPtr ControllerFieldPointer06;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductName;
 
 		private static readonly IntPtr ControllerFieldPointer07;
 
-		private static readonly IntPtr ControllerFieldPointer08;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceGuid2;
 
 		private static readonly IntPtr ControllerFieldPointer09;
 
-		private static readonly IntPtr ControllerFieldPointer10;
+		private static readonly IntPtr NativeFieldInfoPtr_iDWuRgAVCZRCYbFNVBKsNknFethf;
 
-		private static readonly IntPtr ControllerFieldPointer11;
+		private static readonly IntPtr NativeFieldInfoPtr_cRtLMfgaceLyCLOFggdckzBxOEkc;
 
 		private static readonly IntPtr ControllerFieldPointer12;
 
-		private static readonly IntPtr ControllerFieldPointer13;
+		private static readonly IntPtr NativeFieldInfoPtr_GsqrmTuTVQNIxHCGPsREfEvNkXDu;
 
-		private static readonly IntPtr ControllerFieldPointer14;
+		private static readonly IntPtr NativeFieldInfoPtr_vczLVzYglkfleAUkXgkAqVubjwnRA;
 
-		private static readonly IntPtr ControllerFieldPointer15;
+		private static readonly IntPtr NativeFieldInfoPtr_XuRpUtojIRehDghifJpMmxuvBeVHA;
 
-		private static readonly IntPtr ControllerFieldPointer16;
+		private static readonly IntPtr NativeFieldInfoPtr_iFVtrAYqsjotEjxDyvYTUKVvGEkT;
 
-		private static readonly IntPtr ControllerFieldPointer17;
+		private static readonly IntPtr NativeFieldInfoPtr_uIHeLYcHzCmmhYIvCEdhfjyCTCtPA;
 
 		private static readonly IntPtr ControllerFieldPointer18;
 
-		private static readonly IntPtr ControllerFieldPointer19;
+		private static readonly IntPtr NativeFieldInfoPtr_amaWsOnXigkFdolpXUtHsMoDRLxK;
 
-		private static readonly IntPtr ControllerFieldPointer20;
+		private static readonly IntPtr NativeFieldInfoPtr_uASinDJQqUMrtrSEZfCgzHxRilnz;
 
 		private static readonly IntPtr ControllerFieldPointer21;
 
 		private static readonly IntPtr ControllerFieldPointer22;
 
-		private static readonly IntPtr ControllerFieldPointer23;
+		private static readonly IntPtr NativeFieldInfoPtr_wTTeIPoevvlVLtFvsGXghgAneQKvA;
 
-		private static readonly IntPtr ControllerFieldPointer24;
+		private static readonly IntPtr NativeFieldInfoPtr_iezYpcGBisblrTCxojvhqneeLGbN;
 
-		private static readonly IntPtr ControllerFieldPointer25;
+		private static readonly IntPtr NativeFieldInfoPtr_CuEdpfFnnWbqvGADqeOsUgtOMWIh;
 
 		private static readonly IntPtr ControllerFieldPointer26;
 
-		private static readonly IntPtr ControllerFieldPointer27;
+		private static readonly IntPtr NativeFieldInfoPtr_wjICtjZnKPBOPVrgiEAXrqPYcMObA;
 
 		/// <summary>
 		/// Native method handles, one per method and overload. The suffixes keep overloads with
@@ -480,5 +522,66 @@ public partial class PlatformInputBridge(nint pointer) : PlatformInputManager(po
 		private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_JoystickRecord_JoystickRecord_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CompareBySystemId_Public_Static_Int32_JoystickRecord_JoystickRecord_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetName_Private_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BindController_Private_Void_BridgedController_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Tick_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CompareDevices_Public_Static_Int32_ControllerDevice_ControllerDevice_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CompareDeviceOrder_Public_Static_Int32_ControllerDevice_ControllerDevice_0;
+
+		static JoystickRecord()
+		{
+			Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "zmCRhoKbysElstRALkvgzPSOaBlS");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr);
+			NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "Priority");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "Flags");
+			ControllerFieldPointer03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "InstanceGuid");
+			ControllerFieldPointer04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "DisplayName");
+			NativeFieldInfoPtr_Profile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "Profile");
+			NativeFieldInfoPtr_ProductName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "ProductName");
+			ControllerFieldPointer07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "SerialNumber");
+			NativeFieldInfoPtr_DeviceGuid2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "DeviceGuid2");
+			ControllerFieldPointer09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "VendorProduct");
+			NativeFieldInfoPtr_iDWuRgAVCZRCYbFNVBKsNknFethf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "iDWuRgAVCZRCYbFNVBKsNknFethf");
+			NativeFieldInfoPtr_cRtLMfgaceLyCLOFggdckzBxOEkc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "cRtLMfgaceLyCLOFggdckzBxOEkc");
+			ControllerFieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "VendorId");
+			NativeFieldInfoPtr_GsqrmTuTVQNIxHCGPsREfEvNkXDu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "GsqrmTuTVQNIxHCGPsREfEvNkXDu");
+			NativeFieldInfoPtr_vczLVzYglkfleAUkXgkAqVubjwnRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "vczLVzYglkfleAUkXgkAqVubjwnRA");
+			NativeFieldInfoPtr_XuRpUtojIRehDghifJpMmxuvBeVHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "XuRpUtojIRehDghifJpMmxuvBeVHA");
+			NativeFieldInfoPtr_iFVtrAYqsjotEjxDyvYTUKVvGEkT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "iFVtrAYqsjotEjxDyvYTUKVvGEkT");
+			NativeFieldInfoPtr_uIHeLYcHzCmmhYIvCEdhfjyCTCtPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "uIHeLYcHzCmmhYIvCEdhfjyCTCtPA");
+			ControllerFieldPointer18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "Revision");
+			NativeFieldInfoPtr_amaWsOnXigkFdolpXUtHsMoDRLxK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "amaWsOnXigkFdolpXUtHsMoDRLxK");
+			NativeFieldInfoPtr_uASinDJQqUMrtrSEZfCgzHxRilnz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "uASinDJQqUMrtrSEZfCgzHxRilnz");
+			ControllerFieldPointer21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "ButtonStates");
+			ControllerFieldPointer22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "JoystickMap");
+			NativeFieldInfoPtr_wTTeIPoevvlVLtFvsGXghgAneQKvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "wTTeIPoevvlVLtFvsGXghgAneQKvA");
+			NativeFieldInfoPtr_iezYpcGBisblrTCxojvhqneeLGbN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "iezYpcGBisblrTCxojvhqneeLGbN");
+			NativeFieldInfoPtr_CuEdpfFnnWbqvGADqeOsUgtOMWIh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "CuEdpfFnnWbqvGADqeOsUgtOMWIh");
+			ControllerFieldPointer26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "ExtensionData");
+			NativeFieldInfoPtr_wjICtjZnKPBOPVrgiEAXrqPYcMObA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "wjICtjZnKPBOPVrgiEAXrqPYcMObA");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "GetAxisValue", "System.Single", "Axis");
+			NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "GetButtonValue", "System.Single", "Button");
+			NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "Refresh", "System.Void");
+			NativeMethodInfoPtr_GetName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "GetName", "System.String");
+			NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_BindController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "BindController", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "Release", "System.Void");
+			NativeMethodInfoPtr_GetHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "GetHats", "UnknownControllerHat[]");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "Dispose", "System.Void");
+			NativeMethodInfoPtr_Tick_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "Tick", "System.Void");
+			NativeMethodInfoPtr_CompareDevices_Public_Static_Int32_ControllerDevice_ControllerDevice_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "CompareDevices", "System.Int32", "ControllerDevice", "ControllerDevice");
+			NativeMethodInfoPtr_CompareDeviceOrder_Public_Static_Int32_ControllerDevice_ControllerDevice_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, false, "CompareDeviceOrder", "System.Int32", "ControllerDevice", "ControllerDevice");
+		}
 	}
 }

@@ -142,6 +142,20 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			}
 		}
 
+		private static readonly nint NativeFieldInfoPtr_NUgahZATMvLKPvASRwumSAnFHZfI;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_MdaptBdQMFvOxxxOTNfqZycXaOKh_Public_Void_QGTgWqaRgoITmfetmhupliXlboCMA_0;
+
+		private static readonly nint NativeMethodInfoPtr_ZOeSUlYnrDylsNMJpBJjRgknhfFB_Public_Boolean_QGTgWqaRgoITmfetmhupliXlboCMA_UoUHbNSTBUInCLrKnHADehSfITNvA_0;
+
+		private static readonly nint NativeMethodInfoPtr_cvIoLEwHTOfVLvfisKXUQsUrAEmm_Public_IEnumerable_1_eDfaSAeboSIXXCTvxfuuOTCaiRtFb_QGTgWqaRgoITmfetmhupliXlboCMA_UoUHbNSTBUInCLrKnHADehSfITNvA_0;
+
+		private static readonly nint NativeMethodInfoPtr_EiGipdyRguIjqqPcLmPTifZIhKBm_Private_Void_Int32_Guid_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_gVsqgDYOMSrFYCJJLCJyALgDSJwBA_Public_Virtual_String_0;
+
 		static DirectInputRecords()
 		{
 			// Depends on the outer class pointer already being registered, so the outer type's

@@ -16,7 +16,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                     // The field offset is resolved from the runtime on every access and added to
                     // this object's native address; nothing is cached here, so the wrapper follows
                     // whatever layout the loaded runtime reports.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.NativeFieldInfoPtr_EiWyjnddrHeUMMlrPOfGpGGHxcuw));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.nativeJoystickIndexFieldPtr));
                     // Reads the raw 32-bit value in place; the wrapper keeps no copy, so the value
                     // reflects the native record at the moment of the call.
                     return *(int*)intPtr;
@@ -26,7 +26,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // given.
                 set
                 {
-                    *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.NativeFieldInfoPtr_EiWyjnddrHeUMMlrPOfGpGGHxcuw)) = value;
+                    *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.nativeJoystickIndexFieldPtr)) = value;
                 }
             }
             
@@ -34,13 +34,13 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.NativeFieldInfoPtr_nZeBpiqIjPmEuWAUcElNFYqXEOMkA));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.nativeAxisIndexFieldPtr));
                     return *(int*)intPtr;
                 }
                 
                 set
                 {
-                    *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.NativeFieldInfoPtr_nZeBpiqIjPmEuWAUcElNFYqXEOMkA)) = value;
+                    *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DirectInputRecords.JoystickRecord.nativeAxisIndexFieldPtr)) = value;
                 }
             }
             

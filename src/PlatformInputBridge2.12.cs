@@ -20,7 +20,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_QGTgWqaRgoITmfetmhupliXlboCMA_iivCcKQeRvuZMAzQsMJPFltqFJgp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -33,7 +33,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(bindings);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wsEgWlbVkAArMAjqftVmdWsvkbwAA_Public_Static_List_1_iivCcKQeRvuZMAzQsMJPFltqFJgp_List_1_cYZfZjFdCfwjXtVtsAQPUJhpKsbV_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargets, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (result == 0)
             {
@@ -216,7 +216,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
         {
         }
 
-        public unsafe oIukKdqflsDIUfsIqYzCVFbMnXiR.PositionData Position
+        public unsafe WindowsDeviceInterop.PositionData Position
         {
             get
             {
@@ -224,16 +224,16 @@ public partial class PlatformInputBridge2 : PlatformInputManager
                 // PositionData is read and written by copying it straight out of the native object
                 // memory, so its managed layout must match the native struct field for field; any
                 // change to the struct definition corrupts this property.
-                return *(oIukKdqflsDIUfsIqYzCVFbMnXiR.PositionData*)fieldAddress;
+                return *(WindowsDeviceInterop.PositionData*)fieldAddress;
             }
             set
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(positionFieldInfo);
-                *(oIukKdqflsDIUfsIqYzCVFbMnXiR.PositionData*)fieldAddress = value;
+                *(WindowsDeviceInterop.PositionData*)fieldAddress = value;
             }
         }
 
-        public unsafe oIukKdqflsDIUfsIqYzCVFbMnXiR.RotationData Rotation
+        public unsafe WindowsDeviceInterop.RotationData Rotation
         {
             get
             {
@@ -241,7 +241,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
                 // RotationData is handed back as a freshly boxed native copy of the field, so
                 // changes made to the returned object do not reach this device state; there is no
                 // setter for writing it back.
-                return new oIukKdqflsDIUfsIqYzCVFbMnXiR.RotationData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<oIukKdqflsDIUfsIqYzCVFbMnXiR.RotationData>.NativeClassPtr, fieldAddress));
+                return new WindowsDeviceInterop.RotationData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<WindowsDeviceInterop.RotationData>.NativeClassPtr, fieldAddress));
             }
         }
 

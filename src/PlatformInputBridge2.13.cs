@@ -29,11 +29,11 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 			{
 				// Reads and writes the int directly in the native object's memory at the field's
 				// runtime offset, so no range check is applied to the value.
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_czDMDVxcItjASkxwzXfdgjLiTkPtA));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(indexFieldInfo));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_czDMDVxcItjASkxwzXfdgjLiTkPtA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(indexFieldInfo)) = value;
 			}
 		}
 	}

@@ -24,12 +24,6 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         public unsafe bool IsConnected { get => *(bool*)FieldAddress(nativeIsConnectedPtr); set => *(bool*)FieldAddress(nativeIsConnectedPtr) = value; }
         public unsafe bool IsPolling { get => *(bool*)FieldAddress(NativeFieldInfoPtr_sSzpxnZztrjdGMgqabRoTIMMywGL); set => *(bool*)FieldAddress(NativeFieldInfoPtr_sSzpxnZztrjdGMgqabRoTIMMywGL) = value; }
 
-        /// <summary>
-        /// The field address is the native object's base pointer plus the field offset. This throws
-        /// if the wrapper has no native object behind it.
-        /// </summary>
-        private unsafe nint FieldAddress(nint fieldInfo) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
-
         private unsafe T? GetFieldAt<T>(nint fieldInfo) where T : Il2CppObjectBase
         {
             nint objectPointer = *(nint*)FieldAddress(fieldInfo);
@@ -52,39 +46,39 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         /// These handles are static readonly, so only the type's static initialization can assign
         /// them.
         /// </summary>
-        private static readonly nint nativeGetArrayPtr;
-        private static readonly nint nativeGetPropertyPtr;
-        private static readonly nint nativeCtorPtr;
-        private static readonly nint nativeMethodPtr01;
-        private static readonly nint nativeMethodPtr02;
-        private static readonly nint nativeMethodPtr03;
-        private static readonly nint nativeMethodPtr04;
-        private static readonly nint nativeMethodPtr05;
-        private static readonly nint nativeMethodPtr06;
-        private static readonly nint nativeMethodPtr07;
-        private static readonly nint nativeMethodPtr08;
-        private static readonly nint nativeMethodPtr09;
-        private static readonly nint nativeDisposePtr;
-        private static readonly nint nativeMethodPtr10;
-        private static readonly nint nativeMethodPtr11;
-        private static readonly nint nativeMethodPtr12;
-        private static readonly nint nativeFieldPtr01;
-        private static readonly nint nativeFieldPtr02;
-        private static readonly nint nativeFieldPtr03;
-        private static readonly nint nativeFieldPtr04;
-        private static readonly nint nativeFieldPtr05;
-        private static readonly nint nativeFieldPtr06;
-        private static readonly nint nativeFieldPtr07;
-        private static readonly nint nativeFieldPtr08;
-        private static readonly nint nativeFieldPtr09;
-        private static readonly nint nativeFieldPtr10;
-        private static readonly nint nativeFieldPtr11;
-        private static readonly nint nativeFieldPtr12;
-        private static readonly nint nativeFieldPtr13;
-        private static readonly nint nativeFieldPtr14;
-        private static readonly nint nativeFieldPtr15;
-        private static readonly nint nativeFieldPtr16;
-        private static readonly nint nativeFieldPtr17;
-        private static readonly nint nativeFieldPtr18;
+        private static readonly nint NativeMethodInfoPtr_dPoLpwIBJrmPytyFQIlaoVmerzsj_Public_get_Il2CppStructArray_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_DzglHdPHcWiBsvrBjWVtQjpicexe_Public_get_mUUcjzpmmFZBFyxhjlFaSGBoeZdo_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_esjugMyPKMiaqVGojgetbnapFwIu_UpdateLoopSetting_0;
+        private static readonly nint NativeMethodInfoPtr_fHGsGqgVwsBegvBSrGkPkTqpvSPP_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_FDanhTpxBdCHYShsdgzXiAjcfebHA_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OzDPgDwgrQXGKRzTdpjwJgTtcHYv_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_nbRGQTkJuxqNrIRbcRCnIruxFzqEA_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_EJTKsuzuROwHjrZyFPvrwHzwaytu_Public_Void_ytKDtHfawbNNYymVkvNWvjyMxrcn_0;
+        private static readonly nint NativeMethodInfoPtr_rtRFVxVRZzSrHYkzDvosIRirGTkh_Public_Void_Int32_Int32_Int32_Single_0;
+        private static readonly nint NativeMethodInfoPtr_MEeUnLUhceUiemKdSMKiuGAhtpuO_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_dPtAQhHnSgndqAokOvzAGoFheHaWB_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_CwqQBeoiIwlTYXaTNxtIIQGbdwiU_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_QiuIPOnlPyhxXIpGIbdcFemjInREA_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_LWbPKInbuUGsxckbAirbPUBREtQV_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_dAycWSEKwzvXRtrUdDqiTCzslMUP_Private_Static_Single_Int32_0;
+        private static readonly nint NativeFieldInfoPtr_BPiYLdVblZfUHkknhqcYXsvQhkBs;
+        private static readonly nint NativeFieldInfoPtr_oTwfCGbpBuhYyEoORIssuYMkcFPv;
+        private static readonly nint NativeFieldInfoPtr_erBvLfnmkDejhYwUIKjOfJCNDTpV;
+        private static readonly nint NativeFieldInfoPtr_IgCGKNEwCeoBDhjKzdUPrXDnMXLG;
+        private static readonly nint NativeFieldInfoPtr_vkhCxrfBeswIiLmMPbpJQWZOHgBiA;
+        private static readonly nint NativeFieldInfoPtr_iYmxvFjHuCrNyoHcgjPOcGNTuiPz;
+        private static readonly nint NativeFieldInfoPtr_OTDeWxsXYPDlSZuxyrlGgpGwaIFm;
+        private static readonly nint NativeFieldInfoPtr_PUuILmLuRVWdxmDpJBBgbgLduYqv;
+        private static readonly nint NativeFieldInfoPtr_PWKfoEEWfJvRniaIFJKEtVNNpGto;
+        private static readonly nint NativeFieldInfoPtr_hDmQorwOHwTHYSDCwpoAbfBpAQxJA;
+        private static readonly nint NativeFieldInfoPtr_GcUxtdfkbkrAgJkdpGziWMMKLpBF;
+        private static readonly nint NativeFieldInfoPtr_JzvvbaUspuFoatjmjUhdiJQjggTd;
+        private static readonly nint NativeFieldInfoPtr_jTlFBXuBwLozKBCFPrlmpakAXawu;
+        private static readonly nint NativeFieldInfoPtr_MTTDokDrWzDAKwVOObKiIljXUyZy;
+        private static readonly nint NativeFieldInfoPtr_sZzQfKZezHiuUyIGwuRWvYwZUnrf;
+        private static readonly nint NativeFieldInfoPtr_CCYQCNXxDYTszqjNQhQAQfsNBsEY;
+        private static readonly nint NativeFieldInfoPtr_kqFzszsGvNCiUeWtUSlQCqjUlezp;
+        private static readonly nint NativeFieldInfoPtr_NtsvLNsSauRqRJHnBFVYnasdBLNh;
     }
 }

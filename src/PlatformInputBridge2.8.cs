@@ -34,7 +34,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* intPtr2 = (IntPtr*)IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kWFcDbHJcirwKyaiOTNFHIMKEHRR_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(nativeMethodPtr01, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -66,8 +66,8 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             {
                 // The float is read straight from native memory with no copy, so writes are seen
                 // by native code at once.
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_wDWaGzBzvgLDvtMoReeJpABiieaG); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_wDWaGzBzvgLDvtMoReeJpABiieaG) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr01); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr01) = value; }
             }
 
             public unsafe float Gain
@@ -78,14 +78,14 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 
             public unsafe float Limit
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_UeNLorsMlTPkHwbKzDlBqVdURgpV); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_UeNLorsMlTPkHwbKzDlBqVdURgpV) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr03); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr03) = value; }
             }
 
             public unsafe float Weight
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_ocUFjMvviVfioDxZUSMmusivhVTb); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_ocUFjMvviVfioDxZUSMmusivhVTb) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr04); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr04) = value; }
             }
 
             public unsafe float Bias
@@ -104,8 +104,8 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             {
                 // The getter wraps the same native array, so element writes change this object's
                 // samples in place. Assigning a new array requires the setter.
-                get { return GetArrayField<Il2CppStructArray<float>>(NativeFieldInfoPtr_FMBQeuMdmXbdXLZTZufnysedeCWE); }
-                set { SetArrayField(NativeFieldInfoPtr_FMBQeuMdmXbdXLZTZufnysedeCWE, value); }
+                get { return GetArrayField<Il2CppStructArray<float>>(nativeFieldPtr07); }
+                set { SetArrayField(nativeFieldPtr07, value); }
             }
 
             public Il2CppStructArray<int> Indices
@@ -122,44 +122,44 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 
             public unsafe float Ratio
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_HBewVleuqdajeIogXwafsdkTZaAp); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_HBewVleuqdajeIogXwafsdkTZaAp) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr10); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr10) = value; }
             }
 
             public unsafe float Stride
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_wcQcYgIJOVSqIUaBkLGljAaeVAkl); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_wcQcYgIJOVSqIUaBkLGljAaeVAkl) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr11); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr11) = value; }
             }
 
             public unsafe float Smoothing
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_gjENOtPMzlPTkSAfoGdXyEFfwAdh); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_gjENOtPMzlPTkSAfoGdXyEFfwAdh) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr12); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr12) = value; }
             }
 
             public unsafe float Offset
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_AKlAfReCrkOlnFPBaPoLFKRdbOcQe); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_AKlAfReCrkOlnFPBaPoLFKRdbOcQe) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr13); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr13) = value; }
             }
 
             public unsafe float Scale
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_ovlJrlRpjVBDeaPAObuBEXwtgfdfA); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_ovlJrlRpjVBDeaPAObuBEXwtgfdfA) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr14); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr14) = value; }
             }
 
             public unsafe float Decay
             {
-                get { return *(float*)GetFieldAddress(NativeFieldInfoPtr_FvyBBktEXViDCSaMVkkqSSmsTJwH); }
-                set { *(float*)GetFieldAddress(NativeFieldInfoPtr_FvyBBktEXViDCSaMVkkqSSmsTJwH) = value; }
+                get { return *(float*)GetFieldAddress(nativeFieldPtr15); }
+                set { *(float*)GetFieldAddress(nativeFieldPtr15) = value; }
             }
 
             public Il2CppStructArray<float> Levels
             {
-                get { return GetArrayField<Il2CppStructArray<float>>(NativeFieldInfoPtr_OuIbkVHndStJckqMOpNGlbmQJfTlA); }
-                set { SetArrayField(NativeFieldInfoPtr_OuIbkVHndStJckqMOpNGlbmQJfTlA, value); }
+                get { return GetArrayField<Il2CppStructArray<float>>(nativeFieldPtr16); }
+                set { SetArrayField(nativeFieldPtr16, value); }
             }
 
             private unsafe byte* GetFieldAddress(IntPtr fieldInfo)

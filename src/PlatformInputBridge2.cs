@@ -13,9 +13,59 @@ using UnityEngine;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.Injection;
 using Rewired;
+using Config = Rewired.Config;
 
 public unsafe partial class PlatformInputBridge2 : PlatformInputManager
 {
+    private static readonly IntPtr FieldInfoPointer1;
+    private static readonly IntPtr NativeFieldInfoPtr_DefaultSettings;
+    private static readonly IntPtr NativeFieldInfoPtr_NativePointer;
+    private static readonly IntPtr NativeFieldInfoPtr_Updater;
+    private static readonly IntPtr NativeFieldInfoPtr_PendingItems;
+    private static readonly IntPtr NativeFieldInfoPtr_Priority;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveProfile;
+    private static readonly IntPtr FieldInfoPointer8;
+    private static readonly IntPtr FieldInfoPointer9;
+    private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopMode;
+    private static readonly IntPtr FieldInfoPointer11;
+    private static readonly IntPtr NativeFieldInfoPtr_ParentManager;
+    private static readonly IntPtr NativeMethodInfoPtr_CountMappings_Private_Int32_List_1_BindingSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyControllers_Private_Void_List_1_ControllerBinding_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RegisterDevices_Private_Boolean_IList_1_CalibrationData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SwapMappings_Private_Void_List_1_BindingSource_List_1_BindingSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetDeviceName_Private_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetControllers_Private_List_1_ControllerBinding_0;
+
+    static PlatformInputBridge2()
+    {
+        Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "PlatformInputBridge2");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr);
+        FieldInfoPointer1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "Instance");
+        NativeFieldInfoPtr_DefaultSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "DefaultSettings");
+        NativeFieldInfoPtr_NativePointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "NativePointer");
+        NativeFieldInfoPtr_Updater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "Updater");
+        NativeFieldInfoPtr_PendingItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "PendingItems");
+        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "Priority");
+        NativeFieldInfoPtr_ActiveProfile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "ActiveProfile");
+        FieldInfoPointer8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "IsPaused");
+        FieldInfoPointer9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "Host");
+        NativeFieldInfoPtr_UpdateLoopMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "UpdateLoopMode");
+        FieldInfoPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "ControllerUpdated");
+        NativeFieldInfoPtr_ParentManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "ParentManager");
+        NativeMethodInfoPtr_CountMappings_Private_Int32_List_1_BindingSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "CountMappings", "System.Int32", "List<BindingSource>");
+        NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "Reset", "System.Void");
+        NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "Refresh", "System.Void");
+        NativeMethodInfoPtr_ApplyControllers_Private_Void_List_1_ControllerBinding_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "ApplyControllers", "System.Void", "List<ControllerBinding>");
+        NativeMethodInfoPtr_RegisterDevices_Private_Boolean_IList_1_CalibrationData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "RegisterDevices", "System.Boolean", "IList<CalibrationData>");
+        NativeMethodInfoPtr_IsEnabled_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "IsEnabled", "System.Boolean");
+        NativeMethodInfoPtr_SwapMappings_Private_Void_List_1_BindingSource_List_1_BindingSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "SwapMappings", "System.Void", "List<BindingSource>", "List<BindingSource>");
+        NativeMethodInfoPtr_SetDeviceName_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "SetDeviceName", "System.Void", "System.String");
+        NativeMethodInfoPtr_GetControllers_Private_List_1_ControllerBinding_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, false, "GetControllers", "List<ControllerBinding>");
+    }
+
     [CallerCount(0)]
     public unsafe int CountMappings(Il2CppSystem.Collections.Generic.List<BindingSource> ao)
     {

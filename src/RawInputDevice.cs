@@ -173,7 +173,7 @@ public class RawInputDevice : InputDeviceBase {
 	public virtual unsafe InputMapping Options => Wrap<InputMapping>(CallInstance(NativeMethodInfoPtr_get_Options));
 
 	// Methods
-	public override unsafe void Tick() => CallVirtual(NativeMethodInfoPtr_Tick);
+	public unsafe void Tick() => CallVirtual(NativeMethodInfoPtr_Tick);
 
 	/// <summary>
 	/// Dispatched virtually, like Tick.
@@ -183,12 +183,12 @@ public class RawInputDevice : InputDeviceBase {
 	/// <summary>
 	/// Dispatched virtually, like Tick.
 	/// </summary>
-	public override unsafe void Release() => CallVirtual(NativeMethodInfoPtr_Release);
+	public unsafe void Release() => CallVirtual(NativeMethodInfoPtr_Release);
 
 	/// <summary>
 	/// The native bool result is unboxed from the returned object.
 	/// </summary>
-	public override unsafe bool HasMultipleEvents() => Unbox<bool>(CallVirtual(NativeMethodInfoPtr_HasMultipleEvents));
+	public unsafe bool HasMultipleEvents() => Unbox<bool>(CallVirtual(NativeMethodInfoPtr_HasMultipleEvents));
 
 	/// <summary>
 	/// Called non-virtually, and any native return value is discarded.

@@ -149,7 +149,7 @@ public class RawInputHidDevice : Il2CppObjectBase
 		}
 	}
 
-	public virtual unsafe Rewired.Windows.RawInput.DeviceType DeviceType
+	public virtual unsafe Rewired.Platforms.Windows.RawInput.DeviceType DeviceType
 	{
 		[CallerCount(0)]
 		get
@@ -161,7 +161,7 @@ public class RawInputHidDevice : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum is read at its underlying size from the box. This depends on the managed
 			// DeviceType declaring the same underlying type as the native enum.
-			return *(Rewired.Windows.RawInput.DeviceType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(Rewired.Platforms.Windows.RawInput.DeviceType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 

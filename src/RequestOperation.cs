@@ -441,13 +441,13 @@ public class RequestOperation : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe NativeProxy<NativeWrapperBase.HandleBlock> Callbacks
+	public unsafe NativeProxy<HandleBlock> Callbacks
 	{
 		get
 		{
 			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callbacks);
 			IntPtr target = *(IntPtr*)field;
-			return target == IntPtr.Zero ? null : Il2CppObjectPool.Get<NativeProxy<NativeWrapperBase.HandleBlock>>(target);
+			return target == IntPtr.Zero ? null : Il2CppObjectPool.Get<NativeProxy<HandleBlock>>(target);
 		}
 		set
 		{

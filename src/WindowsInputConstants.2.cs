@@ -12,24 +12,24 @@ using Il2CppInterop.Runtime.Runtime;
 /// This is a managed proxy for a native class in the game's Windows input assembly. Its values are
 /// static integers held by the game, exposed read-only; instances only wrap native objects.
 /// </summary>
-public class WindowsInputConstants : Il2CppSystem.Object
+public class WindowsInputConstants2 : Il2CppSystem.Object
 {
     /// <summary>
     /// This runs once, before the first use of the type. All native handles are resolved here, so
     /// no lookup by name happens again at access time.
     /// </summary>
-    static WindowsInputConstants()
+    static WindowsInputConstants2()
     {
         // Every lookup below depends on this class pointer, so it must be stored before anything
         // else. The assembly, namespace and type names must match the game's metadata exactly,
         // character for character.
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "woGtMBtodoIEWcbdxYHxKbcUIxkxA");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "woGtMBtodoIEWcbdxYHxKbcUIxkxA");
         // Running the native class initializer first means the static fields hold the game's own
         // values before any getter reads them. Otherwise a read could see storage the game has not
         // yet set.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants>.NativeClassPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants2>.NativeClassPtr);
         // The local copy avoids rereading the generic store for each of the lookups that follow.
-        var classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants>.NativeClassPtr;
+        var classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants2>.NativeClassPtr;
         // Each property reads whichever native field name it is paired with here. Swapping two
         // names silently swaps the values those properties return, with no error.
         NativeFieldInfoPtr_ConstantValue01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "TgrJFhpDiETMIhbFHLpdTEQaKLlq");
@@ -68,7 +68,7 @@ public class WindowsInputConstants : Il2CppSystem.Object
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe WindowsInputConstants() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants>.NativeClassPtr))
+    public unsafe WindowsInputConstants2() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputConstants2>.NativeClassPtr))
     {
         // This starts at zero and is set by the runtime only if the native constructor throws.
         var il2cpp_runtime_invoke_exc = (IntPtr)0;
@@ -83,7 +83,7 @@ public class WindowsInputConstants : Il2CppSystem.Object
     /// This wraps a native object that already exists. It allocates nothing and does not run the
     /// native constructor, so the caller must pass a pointer to an object of this native class.
     /// </summary>
-    public WindowsInputConstants(System.IntPtr pointer) : base(pointer) { }
+    public WindowsInputConstants2(System.IntPtr pointer) : base(pointer) { }
     
     /// <summary>
     /// This handle is written once, in the static constructor, and is read by the matching property

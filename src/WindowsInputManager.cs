@@ -93,7 +93,7 @@ public unsafe class WindowsInputManager : Il2CppSystem.Object
     }
 
     // Properties
-    public static DeviceManager SharedInstance
+    public static WindowsInputManager SharedInstance
     {
         get
         {
@@ -101,7 +101,7 @@ public unsafe class WindowsInputManager : Il2CppSystem.Object
             // The static field holds a raw object pointer. It is copied into a local and then
             // wrapped, so a null native value becomes a null managed value.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedInstance, &value);
-            return Wrap<DeviceManager>(value);
+            return Wrap<WindowsInputManager>(value);
         }
         set
         {

@@ -70,7 +70,7 @@ public class WindowsInputWrapper : StateBlock
 	}
 
 	[CallerCount(0)]
-	public unsafe override void Refresh2()
+	public unsafe override void Refresh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default;
@@ -85,7 +85,7 @@ public class WindowsInputWrapper : StateBlock
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default;
 		IntPtr* ptr = null;
-		// Unlike Refresh2 and Priority, this calls the stored method directly with no virtual
+		// Unlike Refresh and Priority, this calls the stored method directly with no virtual
 		// lookup, so the method found at startup always runs.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WindowsInputWrapper.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);

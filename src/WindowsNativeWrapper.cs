@@ -78,7 +78,7 @@ public class WindowsNativeWrapper : NativeWrapper4
     }
 
     [CallerCount(0)]
-    public override unsafe IntPtr GetNativeHandle()
+    public override unsafe IntPtr GetNativePointer()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -100,7 +100,7 @@ public class WindowsNativeWrapper : NativeWrapper4
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = (IntPtr*)(void*)null;
-            // Dispatched virtually for the same reason as GetNativeHandle.
+            // Dispatched virtually for the same reason as GetNativePointer.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Priority), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

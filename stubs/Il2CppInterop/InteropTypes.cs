@@ -65,7 +65,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStructArray(T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 				this[i] = arr[i];
@@ -91,7 +91,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppReferenceArray(params T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 				this[i] = arr[i];

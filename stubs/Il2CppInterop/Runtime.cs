@@ -100,7 +100,7 @@ namespace Il2CppInterop.Runtime
 			{
 				if (valueTypeWouldBeBoxed)
 					objectPointer = il2cpp_object_unbox(objectPointer);
-				return Marshal.PtrToStructure<T>(objectPointer);
+				return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
 			}
 			if (typeof(T) == typeof(string))
 				return (T)(object)Il2CppStringToManaged(objectPointer);

@@ -675,7 +675,7 @@ public class RailDriverDriver : HIDDeviceDriver
         }
     }
 
-    public unsafe global::Rewired.HID.HIDDeviceDriver.IHIDDevice Device
+    public unsafe global::Rewired.HID.Drivers.HIDDeviceDriver.IHIDDevice Device
     {
         get
         {
@@ -683,7 +683,7 @@ public class RailDriverDriver : HIDDeviceDriver
             var __result = *(IntPtr*) ((IntPtr) il2cpp_this_ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Device));
             // The interface-typed field is wrapped through the object pool. A zero pointer yields
             // null.
-            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.HID.HIDDeviceDriver.IHIDDevice>(__result);
+            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.HID.Drivers.HIDDeviceDriver.IHIDDevice>(__result);
         }
 
         set
@@ -693,7 +693,7 @@ public class RailDriverDriver : HIDDeviceDriver
         }
     }
 
-    public unsafe global::Rewired.HID.HIDDeviceDriver.HIDProperties DeviceProperties
+    public unsafe global::Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties DeviceProperties
     {
         get
         {
@@ -703,7 +703,7 @@ public class RailDriverDriver : HIDDeviceDriver
             var __result = (IntPtr) ((IntPtr) il2cpp_this_ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceProperties));
             // The struct is boxed, which copies it, so changes to the returned value never reach
             // the driver's field. No setter is exposed.
-            return new global::Rewired.HID.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Rewired.HID.HIDDeviceDriver.HIDProperties>.NativeClassPtr, __result));
+            return new global::Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties>.NativeClassPtr, __result));
         }
     }
 

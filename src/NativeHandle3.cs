@@ -1,0 +1,3 @@
+public struct NativeHandle3
+{
+}
