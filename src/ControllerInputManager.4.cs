@@ -261,29 +261,29 @@ public partial class ControllerInputManager : global::Rewired.PlatformInputManag
 
         public partial class JoystickRecord : Il2CppSystem.Object
         {
-            private static readonly IntPtr EntryFieldPtr01;
+            private static readonly IntPtr NativeFieldInfoPtr_xpzDxMXuGYHdnekbnneHGEYtEJybA;
 
-            private static readonly IntPtr EntryFieldPtr02;
+            private static readonly IntPtr NativeFieldInfoPtr_vZIbcaJFcWsjtsRnthAQCNWAwGSmb;
 
-            private static readonly IntPtr EntryFieldPtr03;
+            private static readonly IntPtr NativeFieldInfoPtr_GMWANtDFdwAlfuLCuCpyDycsWfSW;
 
-            private static readonly IntPtr EntryFieldPtr04;
+            private static readonly IntPtr NativeFieldInfoPtr_JUIcrihjeBPpXEiWJStSGxPcoZXTB;
 
-            private static readonly IntPtr EntryFieldPtr05;
+            private static readonly IntPtr NativeFieldInfoPtr_ekGptmqnMVJUsPcVafrUIryslcWnA;
 
-            private static readonly IntPtr EntryFieldPtr06;
+            private static readonly IntPtr NativeFieldInfoPtr_ODJZqAWdPIgEzQhrUNtAKjqtAhPl;
 
-            private static readonly IntPtr EntryFieldPtr07;
+            private static readonly IntPtr NativeFieldInfoPtr_JHCJVpQMRVFGRnMTvsngFEuvEmXr;
 
-            private static readonly IntPtr EntryFieldPtr08;
+            private static readonly IntPtr NativeFieldInfoPtr_rfmVHJtoUlqCxndlaagFScxNHgXD;
 
-            private static readonly IntPtr EntryFieldPtr09;
+            private static readonly IntPtr NativeFieldInfoPtr_CfRNjQoSgixnAXflZSUJwOZBjYYf;
 
-            private static readonly IntPtr EntryFieldPtr10;
+            private static readonly IntPtr NativeFieldInfoPtr_wfNdLbGSGVzOeNmaCFSJXArhTbcmA;
 
-            private static readonly IntPtr MatchesMethodPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_ajLfjSSDzCmpLziebeXRbfvdDIZib_Public_Boolean_UZhFKTDCKJoQwsDlxVtjioRsQjALA_QziStFbkkNmnJlxKUWzSxznxGbHE_0;
 
-            private static readonly IntPtr ToStringMethodPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_HUEfLkIxukwwNKMoaESJkPixFOaDA_Public_Virtual_String_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }

@@ -283,6 +283,20 @@ public partial class ControllerInputManager : PlatformInputManager
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_UxfBGLcobkwxoWODFujiCxzmJKxt_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			static JoystickRecordEnumerator()
+			{
+				Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes>.NativeClassPtr, "JoystickRecordEnumerator");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr);
+				NativeFieldInfoPtr_vYCWRBPekwCKZlEFXbPkOMBgFurHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "vYCWRBPekwCKZlEFXbPkOMBgFurHA");
+				NativeFieldInfoPtr_SPCARsmnwYzdUihzdhQHGNLnKmxiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "SPCARsmnwYzdUihzdhQHGNLnKmxiA");
+				NativeFieldInfoPtr_ouytcnPicXXntXuHigrSiTPmSdmu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "ouytcnPicXXntXuHigrSiTPmSdmu");
+				NativeFieldInfoPtr_WUbUAuhNDaxkgWFxkDHMdoSCwQqg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "WUbUAuhNDaxkgWFxkDHMdoSCwQqg");
+				NativeFieldInfoPtr_lRAirUSuDMusrJArKCZGisvoJboGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "lRAirUSuDMusrJArKCZGisvoJboGA");
+				NativeFieldInfoPtr_WtfdhRiFcNePXbeIJfEEzNadMeXsA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "WtfdhRiFcNePXbeIJfEEzNadMeXsA");
+				NativeFieldInfoPtr_DXzaQljMqLGbwitCLsdKFlZvvPlW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "DXzaQljMqLGbwitCLsdKFlZvvPlW");
+				NativeFieldInfoPtr_pXFiHRaCVqFRSfkJwNZsvstTSwOgA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, "pXFiHRaCVqFRSfkJwNZsvstTSwOgA");
+			}
 		}
 	}
 }

@@ -32,7 +32,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				get
 				{
 					nint atos = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
-						parentFieldInfoPtr));
+						NativeFieldInfoPtr_SPCARsmnwYzdUihzdhQHGNLnKmxiA));
 					nint atot = *(nint*)atos;
 					// A zero native pointer comes back as null. Any other address is wrapped
 					// through the object pool.
@@ -47,7 +47,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 					// sees the new reference. The int and enum fields skip it and are written with
 					// a plain store.
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP
-						.il2cpp_field_get_offset(parentFieldInfoPtr)),
+						.il2cpp_field_get_offset(NativeFieldInfoPtr_SPCARsmnwYzdUihzdhQHGNLnKmxiA)),
 						IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -135,12 +135,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				get
 				{
 					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
-						priorityFieldInfoPtr));
+						NativeFieldInfoPtr_DXzaQljMqLGbwitCLsdKFlZvvPlW));
 				}
 				set
 				{
 					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
-						priorityFieldInfoPtr)) = value;
+						NativeFieldInfoPtr_DXzaQljMqLGbwitCLsdKFlZvvPlW)) = value;
 				}
 			}
 

@@ -103,7 +103,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 
             public unsafe ControllerPlatformManager.JoystickRecordCollection.MatchMode Mode {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.ModeFieldInfoPtr));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_Mode));
                     // The enum is read straight from memory, so MatchMode must keep the same size
                     // as the native field.
                     return *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)intPtr;
@@ -111,27 +111,27 @@ public partial class ControllerPlatformManager : PlatformInputManager
                 // Value-type fields hold no object reference, so they are written in place with no
                 // write barrier.
                 set {
-                    *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.ModeFieldInfoPtr)) = value;
+                    *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_Mode)) = value;
                 }
             }
 
             public unsafe ControllerPlatformManager.JoystickRecordCollection.MatchMode FallbackMode {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.FallbackModeFieldInfoPtr));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_ModeArgument));
                     return *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)intPtr;
                 }
                 set {
-                    *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.FallbackModeFieldInfoPtr)) = value;
+                    *(ControllerPlatformManager.JoystickRecordCollection.MatchMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_ModeArgument)) = value;
                 }
             }
 
             public unsafe int Priority {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.PriorityFieldInfoPtr));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_Index));
                     return *(int*)intPtr;
                 }
                 set {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.PriorityFieldInfoPtr)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator.NativeFieldInfoPtr_Index)) = value;
                 }
             }
 

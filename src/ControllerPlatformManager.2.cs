@@ -14,6 +14,55 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 {
     public partial class ControllerData : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_NTVSHMWTSPiylDAQwNOKRrKfcrmE;
+        private static readonly IntPtr NativeFieldInfoPtr_wPQRggfuaCiTTbIWWCdZPnFMebNCA;
+        private static readonly IntPtr NativeFieldInfoPtr_oEgLGSleVTbLpcOrIplyfIjqGlYoA;
+        private static readonly IntPtr NativeFieldInfoPtr_OLBZStbGHBkkeASPLoRWIlMSRcGm;
+        private static readonly IntPtr NativeFieldInfoPtr_ZLFpkKgtcJiwqRJKQpqvPJidkbjv;
+        private static readonly IntPtr NativeFieldInfoPtr_FuHeOwSxIGFnBcrlUmlqmBuidvqJ;
+        private static readonly IntPtr NativeFieldInfoPtr_GPFeyxUdSFaFOJKpOhrOrLqEuJHA;
+        private static readonly IntPtr NativeFieldInfoPtr_ziSkHVMPbVkENjoWffSPtjJizgVb;
+        private static readonly IntPtr NativeFieldInfoPtr_HyazyAKTSzJJclDEKYVpqKCjFVKR;
+        private static readonly IntPtr NativeFieldInfoPtr_OFfXsYKgwhNcWrdZiTKPLIcJQiyx;
+        private static readonly IntPtr NativeFieldInfoPtr_pTrPfqzhzlckBgaXVOVILYXIiYlkA;
+        private static readonly IntPtr NativeFieldInfoPtr_WaYnSdVjtJBYZdxOpbMwbNwhakUDb;
+        private static readonly IntPtr NativeMethodInfoPtr_nlGaGjJuYFKQyWITrIuOuITJcKBdA_Private_Boolean_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_swXowkrtkZypjSZBqJIbJAQmBbXd_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_oDBvFkJggsqPPhqiAcUGkPltxAIo_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_XkOWjNuMDXfjnVZytuGoKkyFJoYT_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_pymOyVdRugzdrbiLrCPzbfbBKXXR_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TYamFiqvWAgVKxFSDFeibddzsojs_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wbkvwDpuGwYHixUebEPPbWnSkaaj_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LqRAKZeUOJuBolyOWfyNeKPdVXUJA_Public_Static_Int32_uuMThDmysiCNGtCuEFSqTyuxpNUl_uuMThDmysiCNGtCuEFSqTyuxpNUl_0;
+        private static readonly IntPtr NativeMethodInfoPtr_erhZqRiPIfxWTzzceTARiXqufcgq_Public_Static_Int32_uuMThDmysiCNGtCuEFSqTyuxpNUl_uuMThDmysiCNGtCuEFSqTyuxpNUl_0;
+
+        static ControllerData()
+        {
+            Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "ControllerData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr);
+            NativeFieldInfoPtr_NTVSHMWTSPiylDAQwNOKRrKfcrmE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "NTVSHMWTSPiylDAQwNOKRrKfcrmE");
+            NativeFieldInfoPtr_wPQRggfuaCiTTbIWWCdZPnFMebNCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "wPQRggfuaCiTTbIWWCdZPnFMebNCA");
+            NativeFieldInfoPtr_oEgLGSleVTbLpcOrIplyfIjqGlYoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "oEgLGSleVTbLpcOrIplyfIjqGlYoA");
+            NativeFieldInfoPtr_OLBZStbGHBkkeASPLoRWIlMSRcGm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "OLBZStbGHBkkeASPLoRWIlMSRcGm");
+            NativeFieldInfoPtr_ZLFpkKgtcJiwqRJKQpqvPJidkbjv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "ZLFpkKgtcJiwqRJKQpqvPJidkbjv");
+            NativeFieldInfoPtr_FuHeOwSxIGFnBcrlUmlqmBuidvqJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "FuHeOwSxIGFnBcrlUmlqmBuidvqJ");
+            NativeFieldInfoPtr_GPFeyxUdSFaFOJKpOhrOrLqEuJHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "GPFeyxUdSFaFOJKpOhrOrLqEuJHA");
+            NativeFieldInfoPtr_ziSkHVMPbVkENjoWffSPtjJizgVb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "ziSkHVMPbVkENjoWffSPtjJizgVb");
+            NativeFieldInfoPtr_HyazyAKTSzJJclDEKYVpqKCjFVKR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "HyazyAKTSzJJclDEKYVpqKCjFVKR");
+            NativeFieldInfoPtr_OFfXsYKgwhNcWrdZiTKPLIcJQiyx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "OFfXsYKgwhNcWrdZiTKPLIcJQiyx");
+            NativeFieldInfoPtr_pTrPfqzhzlckBgaXVOVILYXIiYlkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "pTrPfqzhzlckBgaXVOVILYXIiYlkA");
+            NativeFieldInfoPtr_WaYnSdVjtJBYZdxOpbMwbNwhakUDb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, "WaYnSdVjtJBYZdxOpbMwbNwhakUDb");
+            NativeMethodInfoPtr_nlGaGjJuYFKQyWITrIuOuITJcKBdA_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "nlGaGjJuYFKQyWITrIuOuITJcKBdA", "System.Boolean", new string[] { "Button" });
+            NativeMethodInfoPtr_swXowkrtkZypjSZBqJIbJAQmBbXd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "swXowkrtkZypjSZBqJIbJAQmBbXd", "System.Void", new string[0]);
+            NativeMethodInfoPtr_oDBvFkJggsqPPhqiAcUGkPltxAIo_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "oDBvFkJggsqPPhqiAcUGkPltxAIo", "System.String", new string[0]);
+            NativeMethodInfoPtr_XkOWjNuMDXfjnVZytuGoKkyFJoYT_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "XkOWjNuMDXfjnVZytuGoKkyFJoYT", "System.Void", new string[] { "BridgedControllerHWInfo" });
+            NativeMethodInfoPtr_pymOyVdRugzdrbiLrCPzbfbBKXXR_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "pymOyVdRugzdrbiLrCPzbfbBKXXR", "System.Void", new string[] { "BridgedController" });
+            NativeMethodInfoPtr_TYamFiqvWAgVKxFSDFeibddzsojs_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "TYamFiqvWAgVKxFSDFeibddzsojs", "System.Void", new string[0]);
+            NativeMethodInfoPtr_wbkvwDpuGwYHixUebEPPbWnSkaaj_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "wbkvwDpuGwYHixUebEPPbWnSkaaj", "UnknownControllerHat[]", new string[0]);
+            NativeMethodInfoPtr_LqRAKZeUOJuBolyOWfyNeKPdVXUJA_Public_Static_Int32_uuMThDmysiCNGtCuEFSqTyuxpNUl_uuMThDmysiCNGtCuEFSqTyuxpNUl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "LqRAKZeUOJuBolyOWfyNeKPdVXUJA", "System.Int32", new string[] { "uuMThDmysiCNGtCuEFSqTyuxpNUl", "uuMThDmysiCNGtCuEFSqTyuxpNUl" });
+            NativeMethodInfoPtr_erhZqRiPIfxWTzzceTARiXqufcgq_Public_Static_Int32_uuMThDmysiCNGtCuEFSqTyuxpNUl_uuMThDmysiCNGtCuEFSqTyuxpNUl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager.ControllerData>.NativeClassPtr, false, "erhZqRiPIfxWTzzceTARiXqufcgq", "System.Int32", new string[] { "uuMThDmysiCNGtCuEFSqTyuxpNUl", "uuMThDmysiCNGtCuEFSqTyuxpNUl" });
+        }
+
         /// <summary>
         /// Asks the native record whether the given SDL2-mapped button is currently pressed on this
         /// controller.

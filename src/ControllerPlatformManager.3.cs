@@ -4,6 +4,19 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 {
     public partial class JoystickRecordCollection : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_UsWhWtHUpNhbUHqFASDhzqiTlzil;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_kQdDQsHlCwNNUfgAFkJGEMzIyFcyd_Public_Void_uuMThDmysiCNGtCuEFSqTyuxpNUl_0;
+
+        static JoystickRecordCollection()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "JoystickRecordCollection");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr);
+            NativeFieldInfoPtr_UsWhWtHUpNhbUHqFASDhzqiTlzil = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr, "UsWhWtHUpNhbUHqFASDhzqiTlzil");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_kQdDQsHlCwNNUfgAFkJGEMzIyFcyd_Public_Void_uuMThDmysiCNGtCuEFSqTyuxpNUl_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr, false, "kQdDQsHlCwNNUfgAFkJGEMzIyFcyd", "System.Void", new string[] { "uuMThDmysiCNGtCuEFSqTyuxpNUl" });
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226189, XrefRangeEnd = 226193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe JoystickRecordCollection() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr))
@@ -291,6 +304,27 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cLJMMCMWCuvdzoihEyIQXgIaVxyh;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NzlVXUTmARYuzKbncrUcktNearQL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FpqNixtNdegocDmFGovgFdciJXZGb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_TpekcnUcuFDwhzuwAdqrjNDpoQTI;
+
+            static JoystickRecordEnumerator()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr, "JoystickRecordEnumerator");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr);
+                NativeFieldInfoPtr_Mode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "Mode");
+                NativeFieldInfoPtr_ModeArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "ModeArgument");
+                NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "Index");
+                NativeFieldInfoPtr_cLJMMCMWCuvdzoihEyIQXgIaVxyh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "cLJMMCMWCuvdzoihEyIQXgIaVxyh");
+                NativeFieldInfoPtr_NzlVXUTmARYuzKbncrUcktNearQL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "NzlVXUTmARYuzKbncrUcktNearQL");
+                NativeFieldInfoPtr_FpqNixtNdegocDmFGovgFdciJXZGb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "FpqNixtNdegocDmFGovgFdciJXZGb");
+                NativeFieldInfoPtr_TpekcnUcuFDwhzuwAdqrjNDpoQTI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "TpekcnUcuFDwhzuwAdqrjNDpoQTI");
+            }
         }
     }
 }

@@ -13,6 +13,55 @@ using Rewired;
 
 public partial class ControllerPlatformManager : PlatformInputManager
 {
+  private static readonly IntPtr NativeFieldInfoPtr_IsAvailable;
+  private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ApplyDeviceList_Private_Void_IList_1_DeviceInfo2_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_IsFilterMatch_Private_Boolean_ControllerTarget_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetDeviceList_Private_IList_1_DeviceInfo2_0;
+  private static readonly IntPtr NativeMethodInfoPtr_CountMatchingEntries_Private_Int32_List_1_ControllerData_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_HasAllDevices_Private_Boolean_IList_1_DeviceInfo2_0;
+  private static readonly IntPtr NativeMethodInfoPtr_Flush_Private_Void_0;
+
+  static ControllerPlatformManager()
+  {
+    Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ControllerPlatformManager");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr);
+    NativeFieldInfoPtr_IsAvailable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "IsAvailable");
+    NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "get_deviceCount", "System.Int32", new string[0]);
+    NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "get_primaryInputManager", "PlatformInputManager", new string[0]);
+    NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "get_inputSource", "IInputSource", new string[0]);
+    NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "get_inputSourceType", "InputSource", new string[0]);
+    NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "Initialize", "System.Void", new string[0]);
+    NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+    NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "Action<System.Int32, ControllerDataUpdater>", new string[0]);
+    NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void", new string[0]);
+    NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void", new string[0]);
+    NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource", new string[0]);
+    NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource", new string[0]);
+    NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ReleaseNativeResources", "System.Void", new string[0]);
+    NativeMethodInfoPtr_ApplyDeviceList_Private_Void_IList_1_DeviceInfo2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ApplyDeviceList", "System.Void", new string[] { "IList<DeviceInfo2>" });
+    NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ResetState", "System.Void", new string[0]);
+    NativeMethodInfoPtr_IsFilterMatch_Private_Boolean_ControllerTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "IsFilterMatch", "System.Boolean", new string[] { "ControllerTarget" });
+    NativeMethodInfoPtr_GetDeviceList_Private_IList_1_DeviceInfo2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "GetDeviceList", "IList<DeviceInfo2>", new string[0]);
+    NativeMethodInfoPtr_CountMatchingEntries_Private_Int32_List_1_ControllerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "CountMatchingEntries", "System.Int32", new string[] { "List<ControllerData>" });
+    NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "Refresh", "System.Void", new string[0]);
+    NativeMethodInfoPtr_HasAllDevices_Private_Boolean_IList_1_DeviceInfo2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "HasAllDevices", "System.Boolean", new string[] { "IList<DeviceInfo2>" });
+    NativeMethodInfoPtr_Flush_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "Flush", "System.Void", new string[0]);
+  }
+
   /// <summary>
   /// Each read makes a fresh native call with no caching, so the count reflects devices connected
   /// or removed since the last read.

@@ -27,7 +27,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             // The field offset is counted from the start of the native object, header included,
             // and is looked up on every access. The wrapper stores no copy of the value.
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Items));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_VnLufxclyjGsMiGdTbUEAvtMFIT));
             var val = *(IntPtr*)ptr;
             // A zero pointer comes back as null. Any other value gets a new wrapper on each read,
             // so two reads give equal pointers but different managed objects.
@@ -40,7 +40,7 @@ public partial class HidInterop : Il2CppSystem.Object
             // The write barrier tells the IL2CPP garbage collector about the new reference. A
             // plain pointer store into a reference field could let the collector miss it. Passing
             // null stores a zero pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Items)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_VnLufxclyjGsMiGdTbUEAvtMFIT)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -48,7 +48,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Entries));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_iRqwDoYkMPSUnqolyzyRCRMYpvj));
             var val = *(IntPtr*)ptr;
             return val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<JoystickProxy>(val);
         }
@@ -56,7 +56,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_iRqwDoYkMPSUnqolyzyRCRMYpvj)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -64,7 +64,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ReadOnlyItems));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ebkpVlEHLlcyFbIEqYbMsGNCVvPh));
             var val = *(IntPtr*)ptr;
             // This read-only view is its own reference field. Setting it does not change Items or
             // Entries, and setting those does not update it.
@@ -76,7 +76,7 @@ public partial class HidInterop : Il2CppSystem.Object
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The setter stores whatever collection it is given. No link to the underlying lists
             // is checked.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ReadOnlyItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ebkpVlEHLlcyFbIEqYbMsGNCVvPh)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -84,7 +84,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Descriptor));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_dmGdZLhaUSxkLPWnUkyBQuhLMUH));
             var val = *(IntPtr*)ptr;
             return val == IntPtr.Zero ? null : new InputControllerProxy(val);
         }
@@ -92,7 +92,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Descriptor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_dmGdZLhaUSxkLPWnUkyBQuhLMUH)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -100,7 +100,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handle));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_KuiujbHRPoLpnIUkDEZnkrLZlqs));
             var val = *(IntPtr*)ptr;
             // A zero field gives null here, like the other reference fields, not an empty handle.
             return val == IntPtr.Zero ? null : new HandleRef(val);
@@ -109,7 +109,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_KuiujbHRPoLpnIUkDEZnkrLZlqs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -117,7 +117,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Config));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LqCGYvXhJMhWaTAmOwdPykajaoW));
             var val = *(IntPtr*)ptr;
             return val == IntPtr.Zero ? null : new Rewired.Data.ConfigVars(val);
         }
@@ -125,7 +125,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Config)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LqCGYvXhJMhWaTAmOwdPykajaoW)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -133,7 +133,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_UpdateLoop));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_TeREwHBWkFUbcjvwYsjdikGNLrdC));
             // The enum is a value stored inline in the object, so it is read and written in place
             // with no wrapper and no barrier.
             return *(Rewired.Config.UpdateLoopSetting*)ptr;
@@ -142,7 +142,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(Rewired.Config.UpdateLoopSetting*)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_UpdateLoop)) = value;
+            *(Rewired.Config.UpdateLoopSetting*)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_TeREwHBWkFUbcjvwYsjdikGNLrdC)) = value;
         }
     }
 
@@ -150,7 +150,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEnabled));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_OYmfZQneURfwZfNeeShdVBHUmQV));
             // The bool is read and written as one byte at the field offset.
             return *(bool*)ptr;
         }
@@ -159,7 +159,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             // This setter writes the value directly because a bool holds no object reference, so
             // the collector has nothing to track.
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEnabled));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_OYmfZQneURfwZfNeeShdVBHUmQV));
             *(bool*)thisPtr = value;
         }
     }
@@ -168,13 +168,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsActive2));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_uoUJdbVqYudYWObETFECgcqZVso));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsActive2));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_uoUJdbVqYudYWObETFECgcqZVso));
             *(bool*)thisPtr = value;
         }
     }
@@ -183,13 +183,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsVisible));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_WLGeuFrKSxaRfbTobVfkcHTDwnj));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsVisible));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_WLGeuFrKSxaRfbTobVfkcHTDwnj));
             *(bool*)thisPtr = value;
         }
     }
@@ -198,13 +198,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLocked));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xDnUKXkbpYFaoKeIUwUQkckllsCb));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLocked));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xDnUKXkbpYFaoKeIUwUQkckllsCb));
             *(bool*)thisPtr = value;
         }
     }
@@ -213,13 +213,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsReady));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_qdWGKXqwSFymWbrxdDVMaoQoNTR));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsReady));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_qdWGKXqwSFymWbrxdDVMaoQoNTR));
             *(bool*)thisPtr = value;
         }
     }
@@ -228,13 +228,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsPaused));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_DmgFaNcPHnXdYQRGjKYnoRMTNSS));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsPaused));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_DmgFaNcPHnXdYQRGjKYnoRMTNSS));
             *(bool*)thisPtr = value;
         }
     }
@@ -243,13 +243,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsDirty));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_jlkLYGNPmAQCbdXTPCTBDEJbzjS));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsDirty));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_jlkLYGNPmAQCbdXTPCTBDEJbzjS));
             *(bool*)thisPtr = value;
         }
     }
@@ -258,13 +258,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsHidden));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_pnRCnWiQYzgDUAEvcaGMHzgaRztk));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsHidden));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_pnRCnWiQYzgDUAEvcaGMHzgaRztk));
             *(bool*)thisPtr = value;
         }
     }
@@ -273,13 +273,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsSelected));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xVtCoHBmGofRRmxUHXUeGKmruXo));
             return *(bool*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsSelected));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xVtCoHBmGofRRmxUHXUeGKmruXo));
             *(bool*)thisPtr = value;
         }
     }
@@ -288,7 +288,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Priority));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_GzyJsmgBDJGcRhqZjzNzhATbxVp));
             // This is a plain 32-bit integer stored inline. The wrapper does no range check on
             // writes.
             return *(int*)ptr;
@@ -296,7 +296,7 @@ public partial class HidInterop : Il2CppSystem.Object
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Priority));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_GzyJsmgBDJGcRhqZjzNzhATbxVp));
             *(int*)thisPtr = value;
         }
     }
@@ -305,7 +305,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Owner));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_dsDkJtrXepscbnLfejbrcIhXBUff));
             var val = *(IntPtr*)ptr;
             // The owner is wrapped as a plain object, so callers need to cast it to get its real
             // type.
@@ -315,7 +315,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_dsDkJtrXepscbnLfejbrcIhXBUff)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -323,7 +323,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_State));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_bksGYqYAJQADjYrNoadjelbCfVFG));
             // The struct is copied out by value. Changing the returned copy leaves the native
             // field unchanged until it is assigned back through the setter.
             return *(StateBlock*)ptr;
@@ -334,7 +334,7 @@ public partial class HidInterop : Il2CppSystem.Object
             // The whole struct is written over the field's bytes in one raw copy, with no write
             // barrier.
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(StateBlock*)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_State)) = value;
+            *(StateBlock*)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_bksGYqYAJQADjYrNoadjelbCfVFG)) = value;
         }
     }
 
@@ -342,13 +342,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Index));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_yrHDalEIwZcorilwTMheqtxqNNIe));
             return *(int*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Index));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_yrHDalEIwZcorilwTMheqtxqNNIe));
             *(int*)thisPtr = value;
         }
     }
@@ -357,7 +357,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Target));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_iBNEHAFzegLxMrbmojNZakWDOoZ));
             var val = *(IntPtr*)ptr;
             return val == IntPtr.Zero ? null : new TargetRef(val);
         }
@@ -365,7 +365,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_iBNEHAFzegLxMrbmojNZakWDOoZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -377,7 +377,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Address));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_XnePOfwEeTmmouYNfGUeAgTNiFJ));
             return *(IntPtr*)ptr;
         }
 
@@ -385,7 +385,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             // The address is stored as a plain word with no barrier. The collector does not treat
             // this field as a reference.
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Address));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_XnePOfwEeTmmouYNfGUeAgTNiFJ));
             *(IntPtr*)thisPtr = value;
         }
     }
@@ -397,13 +397,13 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Cursor));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_HBqjqMkclmUHGNVrWpEpaTyIIxTC));
             return *(IntPtr*)ptr;
         }
 
         set
         {
-            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Cursor));
+            var thisPtr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_HBqjqMkclmUHGNVrWpEpaTyIIxTC));
             *(IntPtr*)thisPtr = value;
         }
     }
@@ -416,7 +416,7 @@ public partial class HidInterop : Il2CppSystem.Object
     {
         get
         {
-            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Watcher));
+            var ptr = (IntPtr)(((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LKGoWoQOGrJcIalDojPCyPMsnPe));
             var val = *(IntPtr*)ptr;
             return val == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr>(val);
         }
@@ -424,7 +424,7 @@ public partial class HidInterop : Il2CppSystem.Object
         set
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Watcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(((byte*)thisPtr) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LKGoWoQOGrJcIalDojPCyPMsnPe)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

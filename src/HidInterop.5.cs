@@ -214,45 +214,45 @@ public partial class HidInterop : Il2CppSystem.Object {
 	}
 	
 	public partial class HidDevice : Il2CppSystem.Object {
-		private static readonly nint nativeField01;
+		private static readonly nint NativeFieldInfoPtr_kFlEvXZjxiawCWcSckOCCbcSaQVB;
 		
-		private static readonly nint nativeField02;
+		private static readonly nint NativeFieldInfoPtr_FTxMKCEUUNjWPoSFYLsLTZdGhdY;
 		
-		private static readonly nint nativeField03;
+		private static readonly nint NativeFieldInfoPtr_dmFGgmlLpGHPPTHjFTepLPWlhth;
 		
-		private static readonly nint nativeField04;
+		private static readonly nint NativeFieldInfoPtr_loLTvTHojgBzlKzksnaoJEphngN;
 		
-		private static readonly nint nativeField05;
+		private static readonly nint NativeFieldInfoPtr_rhsUhUzNOJsBvQvEGmqmBHtOyTC;
 		
-		private static readonly nint nativeField06;
+		private static readonly nint NativeFieldInfoPtr_nsMupHdlurPbVCOaocZORXirHDk;
 		
-		private static readonly nint nativeField07;
+		private static readonly nint NativeFieldInfoPtr_DrMbxuZAlrxKgSKjBSCYaQMPleM;
 		
-		private static readonly nint nativeField08;
+		private static readonly nint NativeFieldInfoPtr_YGqREoXJguYLKUTzeXpIVntGgbN;
 		
-		private static readonly nint nativeField09;
+		private static readonly nint NativeFieldInfoPtr_VJDNniUaQuloNoXqiLUpHfKRtfy;
 		
-		private static readonly nint nativeFieldPriority;
+		private static readonly nint NativeFieldInfoPtr_tBNCFhIqtMQpCMJDSDsybxjZaqtk;
 		
-		private static readonly nint nativeFieldIndex;
+		private static readonly nint NativeFieldInfoPtr_iWyAHuzHeuTaOQgVvtTRlQZqBIu;
 		
-		private static readonly nint nativeField10;
+		private static readonly nint NativeFieldInfoPtr_nuJocYfgctEAEKhVvSOWPhzfkrs;
 		
-		private static readonly nint nativeField11;
+		private static readonly nint NativeFieldInfoPtr_LysmOuMBdBBeUsaXwcngFvlcurei;
 		
-		private static readonly nint nativeFieldIsVisible;
+		private static readonly nint NativeFieldInfoPtr_jxGpfoxgQIWOBhhkXzDgNdLyOBc;
 		
-		private static readonly nint nativeFieldParent;
+		private static readonly nint NativeFieldInfoPtr_IvQQcnxIenIbwhZNUKVPbkEHJjtP;
 		
-		private static readonly nint nativeFieldItems;
+		private static readonly nint NativeFieldInfoPtr_KHibAwKtKYbuUgfFXLuJTfJKqii;
 		
-		private static readonly nint nativeField12;
+		private static readonly nint NativeFieldInfoPtr_ASsrWSPsOHqtDkayvqUGZwGtXeD;
 		
-		private static readonly nint nativeField13;
+		private static readonly nint NativeFieldInfoPtr_RwOAdSAZygJudGVstRYlHotRFxOQ;
 		
-		private static readonly nint nativeField14;
+		private static readonly nint NativeFieldInfoPtr_OFyNZbJPXIWGsoaHlAIlvjEqpSt;
 		
-		private static readonly nint nativeFieldIsLocked;
+		private static readonly nint NativeFieldInfoPtr_NMKrBtMWwrNmVGBOHkVsfZMJlvH;
 		
 		public virtual unsafe nint Handle {
 			[global::UnhollowerBaseLib.Attributes.CallerCount(64)]
@@ -286,7 +286,7 @@ public partial class HidInterop : Il2CppSystem.Object {
 			}
 		}
 		
-		private static readonly nint NativeMethodInfoPtr_Open_Public_Static_HidDevice_IntPtr_String_0;
+		private static readonly nint NativeMethodInfoPtr_cpDmhdCPrBGAAECblBcmGmXIBhTH_Public_Static_raFlxNBYPAmpxWMOGuUOHFqMzMk_IntPtr_String_0;
 		
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_IntPtr_String_String_String_String_Int32_Int32_Boolean_String_0;
 		
@@ -303,31 +303,31 @@ public partial class HidInterop : Il2CppSystem.Object {
 		/// </summary>
 		private static readonly nint NativeMethodInfoPtr_set_IsOpen_Private_Void_Boolean_0;
 		
-		private static readonly nint NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_HidCapabilities_0;
+		private static readonly nint NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_ZenEQpAvoowTRRGGuzdylTcwQmcG_0;
 		
-		private static readonly nint NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_HidAttributes_0;
+		private static readonly nint NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_vdJHJqfqbyzlsrTISxnDnxSrLwF_0;
 		
 		private static readonly nint NativeMethodInfoPtr_get_DevicePath_Public_Virtual_Final_New_String_0;
 		
-		private static readonly nint NativeMethodInfoPtr_Poll_Public_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_bkvNYDmHPFKPTEtkfxuapsSmMEq_Public_Virtual_Final_New_Void_0;
 		
-		private static readonly nint NativeMethodInfoPtr_Poll_Public_Virtual_Final_New_Void_ReadArgument_ReadArgument_ReadTarget_0;
+		private static readonly nint NativeMethodInfoPtr_bkvNYDmHPFKPTEtkfxuapsSmMEq_Public_Virtual_Final_New_Void_aYmdvUMWfiTotefRTAocHDwHJra_aYmdvUMWfiTotefRTAocHDwHJra_ngCibaaBZgwtrGtNcLMaYjKwcLs_0;
 		
-		private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_IVNhskxHPEVRkabMidGEpgnrIhc_Public_Virtual_Final_New_Void_0;
 		
-		private static readonly nint NativeMethodInfoPtr_GetFeatureReport_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_Byte_0;
+		private static readonly nint NativeMethodInfoPtr_sLFcOZFIPfrGeAukTmOJBTGvvIPq_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_Byte_0;
 		
-		private static readonly nint NativeMethodInfoPtr_GetProductString_Public_Virtual_Final_New_String_0;
+		private static readonly nint NativeMethodInfoPtr_kVxsXaAXpldWxUalydpdwiJVATNC_Public_Virtual_Final_New_String_0;
 		
-		private static readonly nint NativeMethodInfoPtr_GetProductString_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_0;
+		private static readonly nint NativeMethodInfoPtr_kVxsXaAXpldWxUalydpdwiJVATNC_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_0;
 		
-		private static readonly nint NativeMethodInfoPtr_GetManufacturerString_Public_Virtual_Final_New_String_0;
+		private static readonly nint NativeMethodInfoPtr_XWynpDTUBowRzvgodsQPhjUtgDX_Public_Virtual_Final_New_String_0;
 		
-		private static readonly nint NativeMethodInfoPtr_GetManufacturerString_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_0;
+		private static readonly nint NativeMethodInfoPtr_XWynpDTUBowRzvgodsQPhjUtgDX_Public_Virtual_Final_New_Boolean_byref_ArrayOf_Byte_0;
 		
-		private static readonly nint NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_ArrayOf_HidButtonCapabilities_0;
+		private static readonly nint NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_ArrayOf_kxBbpMJXMlaVXrnIjzGjUYKOBntl_0;
 		
-		private static readonly nint NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_ArrayOf_HidValueCapabilities_0;
+		private static readonly nint NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_ArrayOf_JNXGqljpfwdWaoUuBSRgIkdpAsC_0;
 		
 		private static readonly nint NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_String_0;
 		
@@ -343,10 +343,10 @@ public partial class HidInterop : Il2CppSystem.Object {
 		
 		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		
-		private static readonly nint NativeMethodInfoPtr_WriteOutputReport_Public_Virtual_Final_New_Boolean_OutputReport_0;
+		private static readonly nint NativeMethodInfoPtr_LNWPDIJmFYzpnAVGgMUvuuxGJUi_Public_Virtual_Final_New_Boolean_OutputReport_0;
 		
-		private static readonly nint NativeMethodInfoPtr_CreateReportBuffer_Private_ArrayOf_Byte_0;
+		private static readonly nint NativeMethodInfoPtr_fOKSuJxjbjFdJTVhhjJWfPVAErb_Private_ArrayOf_Byte_0;
 		
-		private static readonly nint NativeMethodInfoPtr_AllocateBuffer_Private_Static_ArrayOf_Byte_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_WpfUNhudpNXIYXqNkpEUtLuwBuBB_Private_Static_ArrayOf_Byte_Int32_0;
 	}
 }

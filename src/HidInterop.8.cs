@@ -154,12 +154,12 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldPriority);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_tBNCFhIqtMQpCMJDSDsybxjZaqtk);
                 return *(int*)pointer.ToPointer();
             }
             set
             {
-                *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldPriority)).ToPointer() = value;
+                *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_tBNCFhIqtMQpCMJDSDsybxjZaqtk)).ToPointer() = value;
             }
         }
 
@@ -167,12 +167,12 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIndex);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_iWyAHuzHeuTaOQgVvtTRlQZqBIu);
                 return *(int*)pointer.ToPointer();
             }
             set
             {
-                *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIndex)).ToPointer() = value;
+                *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_iWyAHuzHeuTaOQgVvtTRlQZqBIu)).ToPointer() = value;
             }
         }
 
@@ -210,12 +210,12 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIsVisible);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_jxGpfoxgQIWOBhhkXzDgNdLyOBc);
                 return *(bool*)pointer.ToPointer();
             }
             set
             {
-                *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIsVisible)).ToPointer() = value;
+                *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_jxGpfoxgQIWOBhhkXzDgNdLyOBc)).ToPointer() = value;
             }
         }
 
@@ -223,7 +223,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldParent);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_IvQQcnxIenIbwhZNUKVPbkEHJjtP);
                 IntPtr intPtr = *(IntPtr*)pointer.ToPointer();
                 HidCapabilities result;
                 if (intPtr == IntPtr.Zero)
@@ -239,7 +239,7 @@ public partial class HidInterop : Il2CppSystem.Object
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldParent), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_IvQQcnxIenIbwhZNUKVPbkEHJjtP), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -252,7 +252,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldItems);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_KHibAwKtKYbuUgfFXLuJTfJKqii);
                 IntPtr intPtr = *(IntPtr*)pointer.ToPointer();
                 Il2CppReferenceArray<HidValueCaps2> result;
                 if (intPtr == IntPtr.Zero)
@@ -268,7 +268,7 @@ public partial class HidInterop : Il2CppSystem.Object
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_KHibAwKtKYbuUgfFXLuJTfJKqii), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -330,12 +330,12 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIsLocked);
+                IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_NMKrBtMWwrNmVGBOHkVsfZMJlvH);
                 return *(bool*)pointer.ToPointer();
             }
             set
             {
-                *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.nativeFieldIsLocked)).ToPointer() = value;
+                *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidDevice.NativeFieldInfoPtr_NMKrBtMWwrNmVGBOHkVsfZMJlvH)).ToPointer() = value;
             }
         }
     }

@@ -130,12 +130,12 @@ public partial class HidInterop : Il2CppSystem.Object {
     /// </summary>
     public unsafe HidInterop Owner { get { IntPtr objectPointer = *(IntPtr*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)); return objectPointer == IntPtr.Zero ? null : new HidInterop(objectPointer); } set { IntPtr thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((IntPtr)thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value)); }}
   }
-  public sealed partial class NativeHandle : Il2CppSystem.Object {
-    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
-    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+  public sealed partial class CacheRefresher : Il2CppSystem.Object {
+    private static readonly IntPtr NativeFieldInfoPtr_FchVXScPKnklbiMCvRiBTPVNuJj;
+    private static readonly IntPtr NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_QGMcsSQvEunINMppujGuKPCYOiw_Public_Void_0;
     [CallerCount(2468)]
-    public unsafe NativeHandle() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HidInterop.NativeHandle>.NativeClassPtr)) {IntPtr exception = IntPtr.Zero;  IntPtr** __args = null; UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+    public unsafe CacheRefresher() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HidInterop.CacheRefresher>.NativeClassPtr)) {IntPtr exception = IntPtr.Zero;  IntPtr** __args = null; UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
   }
 }

@@ -221,6 +221,86 @@ public partial class HidInterop : Il2CppSystem.Object
 
     private static readonly nint NativeMethodInfoPtr_WjwRIINRCkGgphdniRzkxyFTnaJ_Private_Static_Void_NCAKlOuHHtmlQFmgNIReWrsmixC_0;
 
+    static HidInterop()
+    {
+        Il2CppClassPointerStore<HidInterop>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "HidInterop");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidInterop>.NativeClassPtr);
+        NativeFieldInfoPtr_VnLufxclyjGsMiGdTbUEAvtMFIT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "VnLufxclyjGsMiGdTbUEAvtMFIT");
+        NativeFieldInfoPtr_iRqwDoYkMPSUnqolyzyRCRMYpvj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "iRqwDoYkMPSUnqolyzyRCRMYpvj");
+        NativeFieldInfoPtr_ebkpVlEHLlcyFbIEqYbMsGNCVvPh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "ebkpVlEHLlcyFbIEqYbMsGNCVvPh");
+        NativeFieldInfoPtr_dmGdZLhaUSxkLPWnUkyBQuhLMUH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "dmGdZLhaUSxkLPWnUkyBQuhLMUH");
+        NativeFieldInfoPtr_KuiujbHRPoLpnIUkDEZnkrLZlqs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "KuiujbHRPoLpnIUkDEZnkrLZlqs");
+        NativeFieldInfoPtr_LqCGYvXhJMhWaTAmOwdPykajaoW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "LqCGYvXhJMhWaTAmOwdPykajaoW");
+        NativeFieldInfoPtr_TeREwHBWkFUbcjvwYsjdikGNLrdC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "TeREwHBWkFUbcjvwYsjdikGNLrdC");
+        NativeFieldInfoPtr_OYmfZQneURfwZfNeeShdVBHUmQV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "OYmfZQneURfwZfNeeShdVBHUmQV");
+        NativeFieldInfoPtr_uoUJdbVqYudYWObETFECgcqZVso = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "uoUJdbVqYudYWObETFECgcqZVso");
+        NativeFieldInfoPtr_WLGeuFrKSxaRfbTobVfkcHTDwnj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "WLGeuFrKSxaRfbTobVfkcHTDwnj");
+        NativeFieldInfoPtr_xDnUKXkbpYFaoKeIUwUQkckllsCb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "xDnUKXkbpYFaoKeIUwUQkckllsCb");
+        NativeFieldInfoPtr_qdWGKXqwSFymWbrxdDVMaoQoNTR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "qdWGKXqwSFymWbrxdDVMaoQoNTR");
+        NativeFieldInfoPtr_DmgFaNcPHnXdYQRGjKYnoRMTNSS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "DmgFaNcPHnXdYQRGjKYnoRMTNSS");
+        NativeFieldInfoPtr_jlkLYGNPmAQCbdXTPCTBDEJbzjS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "jlkLYGNPmAQCbdXTPCTBDEJbzjS");
+        NativeFieldInfoPtr_pnRCnWiQYzgDUAEvcaGMHzgaRztk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "pnRCnWiQYzgDUAEvcaGMHzgaRztk");
+        NativeFieldInfoPtr_xVtCoHBmGofRRmxUHXUeGKmruXo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "xVtCoHBmGofRRmxUHXUeGKmruXo");
+        NativeFieldInfoPtr_GzyJsmgBDJGcRhqZjzNzhATbxVp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "GzyJsmgBDJGcRhqZjzNzhATbxVp");
+        NativeFieldInfoPtr_dsDkJtrXepscbnLfejbrcIhXBUff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "dsDkJtrXepscbnLfejbrcIhXBUff");
+        NativeFieldInfoPtr_bksGYqYAJQADjYrNoadjelbCfVFG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "bksGYqYAJQADjYrNoadjelbCfVFG");
+        NativeFieldInfoPtr_yrHDalEIwZcorilwTMheqtxqNNIe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "yrHDalEIwZcorilwTMheqtxqNNIe");
+        NativeFieldInfoPtr_iBNEHAFzegLxMrbmojNZakWDOoZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "iBNEHAFzegLxMrbmojNZakWDOoZ");
+        NativeFieldInfoPtr_XnePOfwEeTmmouYNfGUeAgTNiFJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "XnePOfwEeTmmouYNfGUeAgTNiFJ");
+        NativeFieldInfoPtr_HBqjqMkclmUHGNVrWpEpaTyIIxTC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "HBqjqMkclmUHGNVrWpEpaTyIIxTC");
+        NativeFieldInfoPtr_LKGoWoQOGrJcIalDojPCyPMsnPe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "LKGoWoQOGrJcIalDojPCyPMsnPe");
+        NativeFieldInfoPtr_jEGDxhkQSycnbHJxaGHGwBwVgcT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "jEGDxhkQSycnbHJxaGHGwBwVgcT");
+        NativeFieldInfoPtr_pPWSUZCQvFWvNrMPnuCgXKHEgnV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "pPWSUZCQvFWvNrMPnuCgXKHEgnV");
+        NativeFieldInfoPtr_NkdtKrLNaZKyFcJhleXkSIWvmsZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "NkdtKrLNaZKyFcJhleXkSIWvmsZ");
+        NativeFieldInfoPtr_XGuczSoKmywkdAtEVGBliayChtH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "XGuczSoKmywkdAtEVGBliayChtH");
+        NativeFieldInfoPtr_bzrzYdRQVhwYMzsPDnDswUoMyVn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "bzrzYdRQVhwYMzsPDnDswUoMyVn");
+        NativeFieldInfoPtr_PRaONXMjbhoSJZyXGERZnyRlHsd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "PRaONXMjbhoSJZyXGERZnyRlHsd");
+        NativeFieldInfoPtr_gGcCODDkcVHfiTjNNPdLYmhltDx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "gGcCODDkcVHfiTjNNPdLYmhltDx");
+        NativeFieldInfoPtr_koBVIEAgNRRXwviLoCRBWofsLly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "koBVIEAgNRRXwviLoCRBWofsLly");
+        NativeFieldInfoPtr_xsVIsmXFOWQcBSCZBDvHsjPXron = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "xsVIsmXFOWQcBSCZBDvHsjPXron");
+        NativeFieldInfoPtr_oViMvZidxDFdpejvdcSUUPGrBhdP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "oViMvZidxDFdpejvdcSUUPGrBhdP");
+        NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "qCyeROasFnJmaEJMACZydOijuQgZ");
+        NativeFieldInfoPtr_RUDhLuWtcbauMrUwZkESPhZWwTW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "RUDhLuWtcbauMrUwZkESPhZWwTW");
+        NativeMethodInfoPtr_QecRzgnzYCinbiAWgciCiPKTKgC_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "QecRzgnzYCinbiAWgciCiPKTKgC", "System.Void", new string[0]);
+        NativeMethodInfoPtr_lZwqRkFQWzEWRCFdmyEhGhUQaVD_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "lZwqRkFQWzEWRCFdmyEhGhUQaVD", "System.Void", new string[0]);
+        NativeMethodInfoPtr_NtnKyRycbFOmUJSjWLuBzdLiWRF_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "NtnKyRycbFOmUJSjWLuBzdLiWRF", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_hmZIDjKzVkOGauokqToNxODAsVn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "hmZIDjKzVkOGauokqToNxODAsVn", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_TxLmHSLgJArjGgIVbtfnXexjLYi_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "TxLmHSLgJArjGgIVbtfnXexjLYi", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "add_DeviceChangedEvent", "System.Void", new string[] { "Action" });
+        NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "remove_DeviceChangedEvent", "System.Void", new string[] { "Action" });
+        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void", new string[0]);
+        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+        NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "UpdateFinished", "System.Void", new string[0]);
+        NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, true, "GetJoysticks", "IList<T>", new string[0]);
+        NativeMethodInfoPtr_YjxINnqMbheOmIiDwUNwVJGuGog_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "YjxINnqMbheOmIiDwUNwVJGuGog", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_RqZsOGopsXeAGazOphRNsFRcKIJf_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "RqZsOGopsXeAGazOphRNsFRcKIJf", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_ImhWrWRoeUQhiRMMpkvhmNrLQmm_Private_Static_Int32_NCAKlOuHHtmlQFmgNIReWrsmixC_NCAKlOuHHtmlQFmgNIReWrsmixC_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "ImhWrWRoeUQhiRMMpkvhmNrLQmm", "System.Int32", new string[] { "NCAKlOuHHtmlQFmgNIReWrsmixC", "NCAKlOuHHtmlQFmgNIReWrsmixC" });
+        NativeMethodInfoPtr_JlEYGrjnSswBndYAdbBoKATssPA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "JlEYGrjnSswBndYAdbBoKATssPA", "System.Void", new string[0]);
+        NativeMethodInfoPtr_HWJewgwfhAJNFIqMKBmBfgVIkGfM_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "HWJewgwfhAJNFIqMKBmBfgVIkGfM", "System.Void", new string[0]);
+        NativeMethodInfoPtr_QeSBeHfoZLgfDAtmhMiVGUGARrek_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "QeSBeHfoZLgfDAtmhMiVGUGARrek", "System.Void", new string[0]);
+        NativeMethodInfoPtr_qTujTOxOHrWLJZwVwbMMsFGbfLHb_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "qTujTOxOHrWLJZwVwbMMsFGbfLHb", "System.Void", new string[0]);
+        NativeMethodInfoPtr_JqNPXBBPcZCIUqqUSQhkkCKTEJqe_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "JqNPXBBPcZCIUqqUSQhkkCKTEJqe", "System.Void", new string[0]);
+        NativeMethodInfoPtr_NOHafsivkHZFTpQlWoZnkjUXnKyu_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "NOHafsivkHZFTpQlWoZnkjUXnKyu", "System.Void", new string[0]);
+        NativeMethodInfoPtr_MgNeYbBqNhrObYNGqsWyQyTIFJG_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "MgNeYbBqNhrObYNGqsWyQyTIFJG", "System.Void", new string[0]);
+        NativeMethodInfoPtr_HJaBaMgQuCihEiBvJGzEUrCeuLc_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "HJaBaMgQuCihEiBvJGzEUrCeuLc", "System.Void", new string[0]);
+        NativeMethodInfoPtr_wtamCCBieCJELwzqQUYLpovXFzD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "wtamCCBieCJELwzqQUYLpovXFzD", "System.Void", new string[0]);
+        NativeMethodInfoPtr_rGdQPFWsPDYYhERjlagOxwQuThJ_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "rGdQPFWsPDYYhERjlagOxwQuThJ", "System.Void", new string[0]);
+        NativeMethodInfoPtr_exuSWLHFKdpFLEcdstnzYyKcUdd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "exuSWLHFKdpFLEcdstnzYyKcUdd", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ySoMxMQBRAvFtzODSibTIbNUpYP_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "ySoMxMQBRAvFtzODSibTIbNUpYP", "System.Void", new string[0]);
+        NativeMethodInfoPtr_NdgqxtkvzUPEdsATzqdcoVZuQBB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "NdgqxtkvzUPEdsATzqdcoVZuQBB", "System.Void", new string[0]);
+        NativeMethodInfoPtr_nTJRbJeCZyMspCHJyCXeZwNuAMGb_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "nTJRbJeCZyMspCHJyCXeZwNuAMGb", "System.Void", new string[0]);
+        NativeMethodInfoPtr_QPiepLImxBUvrJzJOIQyGfakEFag_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "QPiepLImxBUvrJzJOIQyGfakEFag", "System.Void", new string[0]);
+        NativeMethodInfoPtr_uEVVxFOpOlUsNWUJnFatlicsLRV_Private_Void_afFQmhwjldICzoQOFCcSrppwQox_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "uEVVxFOpOlUsNWUJnFatlicsLRV", "System.Void", new string[] { "afFQmhwjldICzoQOFCcSrppwQox" });
+        NativeMethodInfoPtr_bHxYDcTbMbDmaKwKxjlsTvHxbkha_Private_Static_fjuxweEUcYoOYDCAfnmWqXlPIMl_afFQmhwjldICzoQOFCcSrppwQox_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "bHxYDcTbMbDmaKwKxjlsTvHxbkha", "fjuxweEUcYoOYDCAfnmWqXlPIMl", new string[] { "afFQmhwjldICzoQOFCcSrppwQox" });
+        NativeMethodInfoPtr_WZEhmKURPFdMitBxuPYhDmlTESx_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "WZEhmKURPFdMitBxuPYhDmlTESx", "System.Void", new string[0]);
+        NativeMethodInfoPtr_xjEtQovCWeoDzKqvZMUCCgPOQxz_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "xjEtQovCWeoDzKqvZMUCCgPOQxz", "System.Void", new string[0]);
+        NativeMethodInfoPtr_rBcjpYjFTNkflGPDFRGgyRcmsvmd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "rBcjpYjFTNkflGPDFRGgyRcmsvmd", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+        NativeMethodInfoPtr_WjwRIINRCkGgphdniRzkxyFTnaJ_Private_Static_Void_NCAKlOuHHtmlQFmgNIReWrsmixC_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "WjwRIINRCkGgphdniRzkxyFTnaJ", "System.Void", new string[] { "NCAKlOuHHtmlQFmgNIReWrsmixC" });
+    }
+
     [CallerCount(7130)]
     public unsafe void RefreshDevices()
     {

@@ -11,6 +11,14 @@ public static class ByteArrayStringExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_BytesToManagedText_Public_Static_String_Il2CppStructArray_1_Byte_0;
 
+    static ByteArrayStringExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ByteArrayStringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_BytesToManagedString_Public_Static_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BytesToManagedString", "System.String", "System.Byte[]");
+        NativeMethodInfoPtr_BytesToManagedText_Public_Static_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BytesToManagedText", "System.String", "System.Byte[]");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221731, XrefRangeEnd = 221735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static string BytesToManagedString(this Il2CppStructArray<byte> ptr)

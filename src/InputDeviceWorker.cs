@@ -1,8 +1,13 @@
 using System;
 using Rewired.Utils.Classes.Utility;
 
-public class InputDeviceWorker
+public class InputDeviceWorker : Il2CppSystem.Object
 {
+	public InputDeviceWorker(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public InputDeviceWorker.StateChangedHandler OnStateChanged
 	{
 		get;

@@ -108,6 +108,44 @@ public partial class InputException : Il2CppSystem.Exception
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe InputException(ProxyKey key, string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputException>.NativeClassPtr))
+	{
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = (IntPtr)(&key);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ProxyKey_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe InputException(string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputException>.NativeClassPtr))
+	{
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe InputException(string message, Il2CppSystem.Exception innerException, Il2CppReferenceArray<Il2CppSystem.Object> args)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputException>.NativeClassPtr))
+	{
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// The managed params array is copied into a native reference array before the chained
 	/// constructor runs.

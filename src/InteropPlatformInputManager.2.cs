@@ -16,7 +16,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 			System.Int32 ao;
 			// The native call copies the field's bytes into ao, so ao must be exactly the field's
 			// size, four bytes for an Int32.
-			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.NativeFieldInfoPtr_SharedCounter, (void*)&ao);
+			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.FieldInfoPointer09, (void*)&ao);
 			return ao;
 		}
 	}
@@ -27,7 +27,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 			// The offset is counted from the start of the native object, header included. It is
 			// looked up again on every access. `this` must wrap a live native object, which the
 			// NotNull conversion requires.
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_Entries));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer10));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppReferenceArray<InteropPlatformInputManager.ControllerWrapper> aq;
 			// A zero pointer in the field means no array is assigned, so the getter returns null
@@ -50,7 +50,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 			// Reference fields are stored through the GC write barrier so the native collector
 			// sees the new reference. A raw pointer write, like the one used for the bool fields,
 			// would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer10)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -120,7 +120,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_Flags));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer14));
 			IntPtr ap = *(IntPtr*)ao;
 			WorkQueue<System.Boolean> aq;
 			if (ap == (IntPtr)0)
@@ -136,7 +136,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_Flags)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer14)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -147,7 +147,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_ButtonStates));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer15));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppStructArray<System.Boolean> aq;
 			if (ap == (IntPtr)0)
@@ -163,14 +163,14 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_ButtonStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer15)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe Il2CppStructArray<System.Boolean> AxisStates
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_AxisStates));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer16));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppStructArray<System.Boolean> aq;
 			if (ap == (IntPtr)0)
@@ -186,31 +186,31 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_AxisStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer16)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe System.Boolean IsPolling
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_IsPolling));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer17));
 			return *(System.Boolean*)ao;
 		}
 		set
 		{
-			*(System.Boolean*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_IsPolling)) = value;
+			*(System.Boolean*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer17)) = value;
 		}
 	}
 	public unsafe System.Boolean IsSupported
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_IsSupported));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer18));
 			return *(System.Boolean*)ao;
 		}
 		set
 		{
-			*(System.Boolean*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_IsSupported)) = value;
+			*(System.Boolean*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer18)) = value;
 		}
 	}
 	/// <summary>
@@ -249,12 +249,12 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_FallbackLoopType));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer21));
 			return *(Rewired.UpdateLoopType*)ao;
 		}
 		set
 		{
-			*(Rewired.UpdateLoopType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_FallbackLoopType)) = value;
+			*(Rewired.UpdateLoopType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer21)) = value;
 		}
 	}
 	/// <summary>
@@ -265,7 +265,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_ControllerUpdateCallback));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer22));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppSystem.Action<System.Int32, Rewired.ControllerDataUpdater> aq;
 			if (ap == (IntPtr)0)
@@ -281,7 +281,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_ControllerUpdateCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer22)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe System.Boolean IsInitialized
@@ -327,7 +327,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_PollCountProvider));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer25));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppSystem.Func<System.Int32> aq;
 			if (ap == (IntPtr)0)
@@ -343,7 +343,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_PollCountProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer25)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -354,7 +354,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_DeviceFilter));
+			IntPtr ao = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer26));
 			IntPtr ap = *(IntPtr*)ao;
 			Il2CppSystem.Func<Rewired.PidVid, System.Boolean> aq;
 			if (ap == (IntPtr)0)
@@ -370,7 +370,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr ao = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.NativeFieldInfoPtr_DeviceFilter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ao, (IntPtr)((byte*)ao + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.FieldInfoPointer26)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -382,7 +382,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		get
 		{
 			IntPtr ao;
-			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.NativeFieldInfoPtr_DeviceGuids, (void*)&ao);
+			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.FieldInfoPointer27, (void*)&ao);
 			// ap holds the same pointer as ao, and zero again maps to null.
 			IntPtr ap = ao;
 			Il2CppStructArray<Il2CppSystem.Guid> aq;
@@ -400,7 +400,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		{
 			// The wrapper's native pointer is handed to the static setter directly, not the
 			// address of a local holding it.
-			IL2CPP.il2cpp_field_static_set_value(InteropPlatformInputManager.NativeFieldInfoPtr_DeviceGuids, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(InteropPlatformInputManager.FieldInfoPointer27, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -435,7 +435,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		get
 		{
 			IntPtr ao;
-			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.NativeFieldInfoPtr_ExcludedNames, (void*)&ao);
+			IL2CPP.il2cpp_field_static_get_value(InteropPlatformInputManager.FieldInfoPointer29, (void*)&ao);
 			IntPtr ap = ao;
 			Il2CppStringArray aq;
 			if (ap == (IntPtr)0)
@@ -450,7 +450,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(InteropPlatformInputManager.NativeFieldInfoPtr_ExcludedNames, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(InteropPlatformInputManager.FieldInfoPointer29, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -8,6 +8,125 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 {
     public partial class ControllerWrapper : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_dhoyicUnZofSspqOobWbFNDyzLyRA;
+        private static readonly IntPtr NativeFieldInfoPtr_EzRWaHlesqcOhxWjeMrePCayFLukA;
+        private static readonly IntPtr NativeFieldInfoPtr_bMCgqkCspgAsXfWeAAcWKZOojjosB;
+        private static readonly IntPtr NativeFieldInfoPtr_akaERneuVgIbUtgbwKDAINQcXhbtb;
+        private static readonly IntPtr NativeFieldInfoPtr_pESlcBPcNnBNtczzbjitEhFajBJu;
+        private static readonly IntPtr NativeFieldInfoPtr_jhxXcTGCTfwFBbYVsaLlSAJImPDv;
+        private static readonly IntPtr NativeFieldInfoPtr_tZlGELiOABtjpBmPhmCXzaekhNWzA;
+        private static readonly IntPtr NativeFieldInfoPtr_aeysRDxOakXwoYqICDYnDkkUrOMd;
+        private static readonly IntPtr NativeFieldInfoPtr_ZBLUGuygLDJojgXhabpKUnebSfVc;
+        private static readonly IntPtr NativeFieldInfoPtr_qxBwErZrDsIAudPyrAGGFIKIdBUP;
+        private static readonly IntPtr NativeFieldInfoPtr_dihYDkGicPVVNcUaIoGOSRVGKMfV;
+        private static readonly IntPtr NativeFieldInfoPtr_umXOsPFDgXkfhHkBnfDQRRZVAIPA;
+        private static readonly IntPtr NativeFieldInfoPtr_uUyLsVJizDxlqvGHxgBzAUqJcQiab;
+        private static readonly IntPtr NativeFieldInfoPtr_ZRYGwWfkPvSEYXMJlLsewiBHYzFv;
+        private static readonly IntPtr NativeFieldInfoPtr_KDvtRXFVhRZigwExgrjdpqOlytVd;
+        private static readonly IntPtr NativeFieldInfoPtr_rbfUEMdlEWjGkcLiqWRUyRdwSBPF;
+        private static readonly IntPtr NativeFieldInfoPtr_qBvezvMzRlXJQQWTvzsGsSDXSixf;
+        private static readonly IntPtr NativeFieldInfoPtr_qPlOpuPRtTKhDTVAAQcGKGheXcxG;
+        private static readonly IntPtr NativeFieldInfoPtr_ktRGVAtePYgWbeVDgAwjtszHAftl;
+        private static readonly IntPtr hardwareMapFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_goyUiczONkxStzYvtWPqjssPrSYH;
+        private static readonly IntPtr NativeFieldInfoPtr_ZTChgaEMfXKTolLRoMLnZdHgnOvQ;
+        private static readonly IntPtr NativeFieldInfoPtr_eGlReASPZqWQhJGoPiaOxVgiMIDT;
+        private static readonly IntPtr NativeFieldInfoPtr_xWUiInESCMMvVQdUwvkkfCOuBOnW;
+        private static readonly IntPtr NativeFieldInfoPtr_WhCZRXppDXwnTZcuRNuvjaBmKCSs;
+        private static readonly IntPtr isActiveFieldPtr;
+        private static readonly IntPtr isReadyFieldPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_AluREVbdXjUniceyeILrkNxpfjDiA_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FYSRtaINWgDDdurteEJLslydmnJC_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EeWHNodRannCbBoSfbwTZHSQrwlUA_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_tbBMyNxdbeaxCANYrNZqpdlvhoML_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_sblorCcfjxFroTeYxUnZxLnCHtYH_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+        private static readonly IntPtr NativeMethodInfoPtr_aZFoUPbutmdEEZmXAUeETfaLnYYT_Public_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_rzOgkngKqkpBiaqciARtERzYrozNA_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QNlKmaKgbBArriwDYTLyNSWFyKxG_Private_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bfjDVJuxcCKOIJzvyzZHHnccLwIC_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_XKQIrQhlbUBchkVcKLtsipZFynspA_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NQsgtkIqrBbGAuXxYcCpivQeuTlpc_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SLjuwlgQNFEHHTfYGTlzHlhcWakw_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_gpbXuKmhfIQtxqzjYacQoFsinHC_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_XOZKtColDZvDoaGHAPQilyuiraGl_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_siprEqQZeyfyDTIAUpVBGGNliDIy_Protected_Virtual_Void_0;
+
+        static ControllerWrapper()
+        {
+            Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "ControllerWrapper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr);
+            NativeFieldInfoPtr_dhoyicUnZofSspqOobWbFNDyzLyRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "dhoyicUnZofSspqOobWbFNDyzLyRA");
+            NativeFieldInfoPtr_EzRWaHlesqcOhxWjeMrePCayFLukA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "EzRWaHlesqcOhxWjeMrePCayFLukA");
+            NativeFieldInfoPtr_bMCgqkCspgAsXfWeAAcWKZOojjosB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "bMCgqkCspgAsXfWeAAcWKZOojjosB");
+            NativeFieldInfoPtr_akaERneuVgIbUtgbwKDAINQcXhbtb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "akaERneuVgIbUtgbwKDAINQcXhbtb");
+            NativeFieldInfoPtr_pESlcBPcNnBNtczzbjitEhFajBJu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "pESlcBPcNnBNtczzbjitEhFajBJu");
+            NativeFieldInfoPtr_jhxXcTGCTfwFBbYVsaLlSAJImPDv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "jhxXcTGCTfwFBbYVsaLlSAJImPDv");
+            NativeFieldInfoPtr_tZlGELiOABtjpBmPhmCXzaekhNWzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "tZlGELiOABtjpBmPhmCXzaekhNWzA");
+            NativeFieldInfoPtr_aeysRDxOakXwoYqICDYnDkkUrOMd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "aeysRDxOakXwoYqICDYnDkkUrOMd");
+            NativeFieldInfoPtr_ZBLUGuygLDJojgXhabpKUnebSfVc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "ZBLUGuygLDJojgXhabpKUnebSfVc");
+            NativeFieldInfoPtr_qxBwErZrDsIAudPyrAGGFIKIdBUP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "qxBwErZrDsIAudPyrAGGFIKIdBUP");
+            NativeFieldInfoPtr_dihYDkGicPVVNcUaIoGOSRVGKMfV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "dihYDkGicPVVNcUaIoGOSRVGKMfV");
+            NativeFieldInfoPtr_umXOsPFDgXkfhHkBnfDQRRZVAIPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "umXOsPFDgXkfhHkBnfDQRRZVAIPA");
+            NativeFieldInfoPtr_uUyLsVJizDxlqvGHxgBzAUqJcQiab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "uUyLsVJizDxlqvGHxgBzAUqJcQiab");
+            NativeFieldInfoPtr_ZRYGwWfkPvSEYXMJlLsewiBHYzFv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "ZRYGwWfkPvSEYXMJlLsewiBHYzFv");
+            NativeFieldInfoPtr_KDvtRXFVhRZigwExgrjdpqOlytVd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "KDvtRXFVhRZigwExgrjdpqOlytVd");
+            NativeFieldInfoPtr_rbfUEMdlEWjGkcLiqWRUyRdwSBPF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "rbfUEMdlEWjGkcLiqWRUyRdwSBPF");
+            NativeFieldInfoPtr_qBvezvMzRlXJQQWTvzsGsSDXSixf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "qBvezvMzRlXJQQWTvzsGsSDXSixf");
+            NativeFieldInfoPtr_qPlOpuPRtTKhDTVAAQcGKGheXcxG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "qPlOpuPRtTKhDTVAAQcGKGheXcxG");
+            NativeFieldInfoPtr_ktRGVAtePYgWbeVDgAwjtszHAftl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "ktRGVAtePYgWbeVDgAwjtszHAftl");
+            hardwareMapFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "hardwareMap");
+            NativeFieldInfoPtr_goyUiczONkxStzYvtWPqjssPrSYH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "goyUiczONkxStzYvtWPqjssPrSYH");
+            NativeFieldInfoPtr_ZTChgaEMfXKTolLRoMLnZdHgnOvQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "ZTChgaEMfXKTolLRoMLnZdHgnOvQ");
+            NativeFieldInfoPtr_eGlReASPZqWQhJGoPiaOxVgiMIDT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "eGlReASPZqWQhJGoPiaOxVgiMIDT");
+            NativeFieldInfoPtr_xWUiInESCMMvVQdUwvkkfCOuBOnW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "xWUiInESCMMvVQdUwvkkfCOuBOnW");
+            NativeFieldInfoPtr_WhCZRXppDXwnTZcuRNuvjaBmKCSs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "WhCZRXppDXwnTZcuRNuvjaBmKCSs");
+            isActiveFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "isActive");
+            isReadyFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, "isReady");
+            NativeMethodInfoPtr_AluREVbdXjUniceyeILrkNxpfjDiA_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "AluREVbdXjUniceyeILrkNxpfjDiA", "System.String", new string[0]);
+            NativeMethodInfoPtr_FYSRtaINWgDDdurteEJLslydmnJC_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "FYSRtaINWgDDdurteEJLslydmnJC", "System.String", new string[0]);
+            NativeMethodInfoPtr_EeWHNodRannCbBoSfbwTZHSQrwlUA_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "EeWHNodRannCbBoSfbwTZHSQrwlUA", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_rewiredId", "System.Int32", new string[0]);
+            NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_inputManagerId", "System.Int32", new string[0]);
+            NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_name", "System.String", new string[0]);
+            NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_systemId", "Nullable<System.Int64>", new string[0]);
+            NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_unityId", "System.Int32", new string[0]);
+            NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_extension", "Extension", new string[0]);
+            NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_instanceGuid", "Guid", new string[0]);
+            NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "get_persistentGuid", "Guid", new string[0]);
+            NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "StopVibration", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+            NativeMethodInfoPtr_tbBMyNxdbeaxCANYrNZqpdlvhoML_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "tbBMyNxdbeaxCANYrNZqpdlvhoML", "System.Void", new string[0]);
+            NativeMethodInfoPtr_sblorCcfjxFroTeYxUnZxLnCHtYH_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "sblorCcfjxFroTeYxUnZxLnCHtYH", "System.Void", new string[0]);
+            NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "FillData", "System.Void", new string[] { "ControllerDataUpdater" });
+            NativeMethodInfoPtr_aZFoUPbutmdEEZmXAUeETfaLnYYT_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "aZFoUPbutmdEEZmXAUeETfaLnYYT", "BridgedControllerHWInfo", new string[0]);
+            NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "ToBridgedController", "BridgedController", new string[0]);
+            NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs", new string[0]);
+            NativeMethodInfoPtr_rzOgkngKqkpBiaqciARtERzYrozNA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "rzOgkngKqkpBiaqciARtERzYrozNA", "System.Void", new string[0]);
+            NativeMethodInfoPtr_QNlKmaKgbBArriwDYTLyNSWFyKxG_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "QNlKmaKgbBArriwDYTLyNSWFyKxG", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_bfjDVJuxcCKOIJzvyzZHHnccLwIC_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "bfjDVJuxcCKOIJzvyzZHHnccLwIC", "System.Void", new string[0]);
+            NativeMethodInfoPtr_XKQIrQhlbUBchkVcKLtsipZFynspA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "XKQIrQhlbUBchkVcKLtsipZFynspA", "System.Void", new string[0]);
+            NativeMethodInfoPtr_NQsgtkIqrBbGAuXxYcCpivQeuTlpc_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "NQsgtkIqrBbGAuXxYcCpivQeuTlpc", "System.Void", new string[0]);
+            NativeMethodInfoPtr_SLjuwlgQNFEHHTfYGTlzHlhcWakw_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "SLjuwlgQNFEHHTfYGTlzHlhcWakw", "System.String", new string[0]);
+            NativeMethodInfoPtr_gpbXuKmhfIQtxqzjYacQoFsinHC_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "gpbXuKmhfIQtxqzjYacQoFsinHC", "System.Void", new string[] { "BridgedControllerHWInfo" });
+            NativeMethodInfoPtr_XOZKtColDZvDoaGHAPQilyuiraGl_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "XOZKtColDZvDoaGHAPQilyuiraGl", "System.Void", new string[] { "BridgedController" });
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_siprEqQZeyfyDTIAUpVBGGNliDIy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr, false, "siprEqQZeyfyDTIAUpVBGGNliDIy", "System.Void", new string[0]);
+        }
+
         public unsafe string HardwareName
         {
             [CallerCount(0)]

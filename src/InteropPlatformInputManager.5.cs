@@ -3,12 +3,12 @@ using Il2CppInterop.Common.Attributes;
 public partial class InteropPlatformInputManager : Rewired.PlatformInputManager {
 	public partial class XInputInterop : Il2CppSystem.Object {
 		public partial class XInputDeviceInfo : Il2CppSystem.Object {
-			private static readonly nint firstFieldPtr;
-			private static readonly nint secondFieldPtr;
-			private static readonly nint thirdFieldPtr;
+			private static readonly nint NativeFieldInfoPtr_KaNjdHgpIFvIBBIXubrYHeogrvAtA;
+			private static readonly nint NativeFieldInfoPtr_xtYAQLdvDFEXGGwqFgsuTAkugaqFc;
+			private static readonly nint NativeFieldInfoPtr_kEBylMYAgdasgqLWtentfEsvknhbb;
 
-			private static readonly nint assignMethodPtr;
-			private static readonly nint ctorMethodPtr;
+			private static readonly nint NativeMethodInfoPtr_XauSyOblfqZiwyMrkedVPMPGYYhC_Public_Void_ioWDutbifpiMkSRJcwFgVeTOYwHGA_Boolean_0;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
 		}
 
 

@@ -23,7 +23,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
                 // The field offset is asked of the runtime on every access, and the address is the
                 // native object pointer plus that offset. Il2CppObjectBaseToPtrNotNull throws
                 // rather than letting an address be built from a zero pointer.
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_aLLeuVDipLeUwIJFFcancyidbXnb));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle09));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 // A zero pointer becomes null. Any other pointer is handed to the pool, which
                 // supplies a managed wrapper for that native object.
@@ -35,7 +35,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
                 // The write barrier tells the IL2CPP garbage collector about the new reference. A
                 // plain pointer store could let it miss or free the referenced object. A null
                 // value is stored as a zero pointer, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_aLLeuVDipLeUwIJFFcancyidbXnb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle09)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -43,7 +43,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             {
             get
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_nNSyHwtNrMdjcOWHArzOLKAYiTME));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle10));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.RingBuffer<UShortPairUnion>>(intPtr) : null;
             }
@@ -52,7 +52,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier rule as Context. Assigning null empties the field, and Pending then
                 // reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_nNSyHwtNrMdjcOWHArzOLKAYiTME)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle10)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -75,14 +75,14 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             {
             get
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_PxKrimgkLZJFDkLSTupBcNkJIeBAA));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle12));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
             }
             set
             {
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_PxKrimgkLZJFDkLSTupBcNkJIeBAA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle12)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -90,14 +90,14 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             {
             get
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_qvpURRAOMsEhDrchtPddxCEXkghJ));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle13));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
             }
             set
             {
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_qvpURRAOMsEhDrchtPddxCEXkghJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle13)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -106,19 +106,19 @@ public partial class InteropPlatformInputManager : PlatformInputManager
         /// native value. Two reads can differ if native code writes in between.
         /// </summary>
         public             UShortPairUnion Current {
-            get => *(UShortPairUnion*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_SIZGXQgnDVcwMRArepPQUuFAMcHsA));
+            get => *(UShortPairUnion*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle14));
             // Stored in place with no write barrier. This only holds while UShortPairUnion
             // contains no managed references.
-            set => *(UShortPairUnion*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_SIZGXQgnDVcwMRArepPQUuFAMcHsA)) = value;
+            set => *(UShortPairUnion*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle14)) = value;
             }
 
         public             double Timestamp {
-            get => *(double*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_EJBEoeGpUfNHVTntnEbAEIVKxHoBA));
-            set => *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_EJBEoeGpUfNHVTntnEbAEIVKxHoBA)) = value;}
+            get => *(double*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle15));
+            set => *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle15)) = value;}
 
         public             bool IsActive2 {
-            get => *(bool*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_xwahDYJUTLygbaBGOJOBEzLIPFNL));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldInfoPtr_xwahDYJUTLygbaBGOJOBEzLIPFNL)) = value;}
+            get => *(bool*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle16));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropPlatformInputManager.ControllerExtensionHandle.NativeFieldHandle16)) = value;}
     }
 
     /// <summary>

@@ -6,6 +6,52 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 {
     public partial class ControllerExtensionHandle : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldHandle01;
+        private static readonly IntPtr NativeFieldHandle02;
+        private static readonly IntPtr NativeFieldHandle03;
+        private static readonly IntPtr NativeFieldHandle04;
+        private static readonly IntPtr NativeFieldHandle05;
+        private static readonly IntPtr NativeFieldHandle06;
+        private static readonly IntPtr NativeFieldHandle07;
+        private static readonly IntPtr NativeFieldHandle08;
+        private static readonly IntPtr NativeFieldHandle09;
+        private static readonly IntPtr NativeFieldHandle10;
+        private static readonly IntPtr NativeFieldHandle11;
+        private static readonly IntPtr NativeFieldHandle12;
+        private static readonly IntPtr NativeFieldHandle13;
+        private static readonly IntPtr NativeFieldHandle14;
+        private static readonly IntPtr NativeFieldHandle15;
+        private static readonly IntPtr NativeFieldHandle16;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BooleanFlags;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;
+        private static readonly IntPtr NativeMethodHandle04;
+        private static readonly IntPtr NativeMethodHandle05;
+        private static readonly IntPtr NativeMethodHandle06;
+        private static readonly IntPtr NativeMethodHandle07;
+        private static readonly IntPtr NativeMethodHandle08;
+        private static readonly IntPtr NativeMethodHandle09;
+        private static readonly IntPtr NativeMethodHandle10;
+        private static readonly IntPtr NativeMethodHandle11;
+        private static readonly IntPtr NativeMethodHandle12;
+        private static readonly IntPtr NativeMethodHandle13;
+        private static readonly IntPtr NativeMethodHandle14;
+        private static readonly IntPtr NativeMethodHandle15;
+        private static readonly IntPtr NativeMethodHandle16;
+        private static readonly IntPtr NativeMethodHandle17;
+        private static readonly IntPtr NativeMethodHandle18;
+        private static readonly IntPtr NativeMethodHandle19;
+        private static readonly IntPtr NativeMethodHandle20;
+        private static readonly IntPtr NativeMethodHandle21;
+        private static readonly IntPtr NativeMethodHandle22;
+        private static readonly IntPtr NativeMethodHandle23;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodHandle25;
+        private static readonly IntPtr NativeMethodHandle26;
+        private static readonly IntPtr NativeMethodHandle27;
+        private static readonly IntPtr NativeMethodHandle28;
+        private static readonly IntPtr NativeMethodHandle29;
+
         static ControllerExtensionHandle()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropPlatformInputManager.ControllerExtensionHandle>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::InteropPlatformInputManager>.NativeClassPtr, "wDoTfbtKoMrSiZOozxUDqEdClnhA");

@@ -57,6 +57,65 @@ public partial class InteropPlatformInputManager : PlatformInputManager
         }
     }
 
+    private static readonly IntPtr FieldInfoPointer01;
+    private static readonly IntPtr FieldInfoPointer02;
+    private static readonly IntPtr FieldInfoPointer03;
+    private static readonly IntPtr FieldInfoPointer04;
+    private static readonly IntPtr FieldInfoPointer05;
+    private static readonly IntPtr FieldInfoPointer06;
+    private static readonly IntPtr FieldInfoPointer07;
+    private static readonly IntPtr FieldInfoPointer08;
+    private static readonly IntPtr FieldInfoPointer09;
+    private static readonly IntPtr FieldInfoPointer10;
+    private static readonly IntPtr FieldInfoPointer11;
+    private static readonly IntPtr FieldInfoPointer12;
+    private static readonly IntPtr FieldInfoPointer13;
+    private static readonly IntPtr FieldInfoPointer14;
+    private static readonly IntPtr FieldInfoPointer15;
+    private static readonly IntPtr FieldInfoPointer16;
+    private static readonly IntPtr FieldInfoPointer17;
+    private static readonly IntPtr FieldInfoPointer18;
+    private static readonly IntPtr FieldInfoPointer19;
+    private static readonly IntPtr FieldInfoPointer20;
+    private static readonly IntPtr FieldInfoPointer21;
+    private static readonly IntPtr FieldInfoPointer22;
+    private static readonly IntPtr FieldInfoPointer23;
+    private static readonly IntPtr FieldInfoPointer24;
+    private static readonly IntPtr FieldInfoPointer25;
+    private static readonly IntPtr FieldInfoPointer26;
+    private static readonly IntPtr FieldInfoPointer27;
+    private static readonly IntPtr FieldInfoPointer28;
+    private static readonly IntPtr FieldInfoPointer29;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_SecondaryInputSourceType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_MT_HandlesController_Private_Virtual_Final_New_Boolean_String_String_String_PidVid_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod01_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod02_Private_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod03_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod04_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod05_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod06_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod07_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod08_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod09_Private_Il2CppStructArray_1_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod10_Private_Void_Il2CppStructArray_1_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod11_Private_Boolean_ControllerWrapper_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StaticMethod01_Public_Static_Boolean_String_String_String_Guid_0;
+
     /// <summary>
     /// Runs once before first use of the type and fills every native class, field and method
     /// pointer the members rely on. If the class lookup fails, every lookup after it works from an

@@ -12,12 +12,12 @@ public partial class NativeObjectWrapper : Il2CppSystem.Object
         {
             // The runtime gives the field's byte offset from the object start; adding it to the
             // object pointer gives the field address.
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeoiKUnvGseUHtguwNUOsdJYkUoo));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RawValueFieldInfo));
             return *(short*)fieldAddress;
         }
         set
         {
-            *(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeoiKUnvGseUHtguwNUOsdJYkUoo)) = value;
+            *(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RawValueFieldInfo)) = value;
         }
     }
 }

@@ -112,6 +112,18 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_JBobYUqTuKZxHgBMSzgniMNiruIs;
+
+		private static readonly IntPtr NativeFieldInfoPtr_JNBPcDyYqHhbMetqQRSfxEpAoRUP;
+
+		private static readonly IntPtr NativeFieldInfoPtr_nVVzsUlwRjhzhcfSJljhjkkWnKQW;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ROvcWLDFLuFcpHbbFbkJMarDvkmt;
+
+		private static readonly IntPtr NativeFieldInfoPtr_XdvIEHfvdGbCrSneiEmclfMdzRItA;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class, its five fields and its constructor once, before first use of
 		/// this wrapper.

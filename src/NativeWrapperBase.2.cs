@@ -32,12 +32,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
         {
             get
             {
-                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HDsExtqmDFccghLrNHPsaMdpuqCq);
+                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeHeightField);
                 return *(int*)fieldAddress;
             }
             set
             {
-                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HDsExtqmDFccghLrNHPsaMdpuqCq);
+                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeHeightField);
                 *(int*)fieldAddress = value;
             }
         }
@@ -46,12 +46,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
         {
             get
             {
-                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jBSDPeECtnJWoEOyYkgNNhQdtmPE);
+                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeDepthField);
                 return *(int*)fieldAddress;
             }
             set
             {
-                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jBSDPeECtnJWoEOyYkgNNhQdtmPE);
+                byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeDepthField);
                 *(int*)fieldAddress = value;
             }
         }

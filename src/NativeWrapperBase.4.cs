@@ -35,12 +35,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mVEtFleoKLVeRFSBjaZIsfPxAwIj);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot11);
 				return *(bool*)ptr;
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mVEtFleoKLVeRFSBjaZIsfPxAwIj);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot11);
 				*((Byte*)ptr) = (Byte)(value ? 1 : 0);
 			}
 		}
@@ -63,12 +63,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOncraxteEfQDCKqYpShtQdsFdMS);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot13);
 				return *(bool*)ptr;
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOncraxteEfQDCKqYpShtQdsFdMS);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot13);
 				*((Byte*)ptr) = (Byte)(value ? 1 : 0);
 			}
 		}
@@ -91,12 +91,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yDXSOXGRErbJoOTbsMbpuCuqTWaM);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot15);
 				return *((UInt16*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yDXSOXGRErbJoOTbsMbpuCuqTWaM);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot15);
 				*((UInt16*)ptr) = value;
 			}
 		}
@@ -105,12 +105,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CwpXciMPGdXlBOxurjRlXxUCtfjD);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot16);
 				return *((UInt16*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CwpXciMPGdXlBOxurjRlXxUCtfjD);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot16);
 				*((UInt16*)ptr) = value;
 			}
 		}
@@ -119,7 +119,7 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MQfrwPFkGAChubYctySWRFXQpdAD);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot17);
 				IntPtr objectPointer = *(IntPtr*)(void*)ptr;
 				// A zero native pointer comes back as null rather than as a wrapper around
 				// nothing. Otherwise the pooled wrapper for that array is returned.
@@ -130,7 +130,7 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 				IntPtr targetPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The reference is stored through the GC write barrier rather than a raw pointer
 				// write, so the collector sees the new array.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(targetPointer, targetPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MQfrwPFkGAChubYctySWRFXQpdAD), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(targetPointer, targetPointer + (int) IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot17), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -138,12 +138,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VobDonJUNqBVjYoykFQDeaDEpGxC);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot18);
 				return *((UInt32*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VobDonJUNqBVjYoykFQDeaDEpGxC);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot18);
 				*((UInt32*)ptr) = value;
 			}
 		}
@@ -152,12 +152,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOVbvZNnmVBJTpcyzqQWextogsPn);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot19);
 				return *((UInt32*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kOVbvZNnmVBJTpcyzqQWextogsPn);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot19);
 				*((UInt32*)ptr) = value;
 			}
 		}
@@ -180,12 +180,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SthuvqtesKAAdjIinOoLRmGnGmfS);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot21);
 				return *((Int32*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SthuvqtesKAAdjIinOoLRmGnGmfS);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot21);
 				*((Int32*)ptr) = value;
 			}
 		}
@@ -194,12 +194,12 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		{
 			get
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EKPLyKvzsVaHtfNRKdiXtVwKorvl);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot22);
 				return *((Int32*)ptr);
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EKPLyKvzsVaHtfNRKdiXtVwKorvl);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot22);
 				*((Int32*)ptr) = value;
 			}
 		}

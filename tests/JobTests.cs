@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
+using Records = PlatformInputBridge2.DirectInputRecords;
 
 /// <summary>One test per job the proxies of src/ do for a caller, as the stand-in runtime joins them.</summary>
 public unsafe class JobTests
@@ -133,5 +135,21 @@ public unsafe class JobTests
 		Assert.Equal(new Delegate[] { first, second }, Il2CppRuntime.DelegateTargets[both.Pointer]);
 		Assert.Equal(new Delegate[] { first }, Il2CppRuntime.DelegateTargets[(both - two).Pointer]);
 		Assert.Null(one - one);
+	}
+
+	[Fact]
+	public void EnumeratorWalksANativeCollection()
+	{
+		var records = new Il2CppReferenceArray<Records.JoystickRecord>(new Records.JoystickRecord { Code = 1 }, new Records.JoystickRecord { Code = 2 });
+		var enumerator = new Records.RecordEnumerator(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Records.RecordEnumerator>.NativeClassPtr));
+		int index = -1;
+		Il2CppRuntime.OnInvoke(MethodOf<Records.RecordEnumerator>(100663519), call => Il2CppRuntime.Box(++index < records.Length));
+		Il2CppRuntime.OnInvoke(MethodOf<Records.RecordEnumerator>(100663520), call => records[index].Pointer);
+
+		var codes = new List<int>();
+		while (enumerator.MoveNext())
+			codes.Add(enumerator.Current.Code);
+
+		Assert.Equal(new[] { 1, 2 }, codes);
 	}
 }
