@@ -20,7 +20,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             var aq = stackalloc IntPtr[]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ao)};
             // The returned pointer is unused because the native method returns nothing. A native
             // exception is written to ap instead of being thrown.
-            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListener_Public_Virtual_Final_New_add_Void_Cursor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
+            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AddHandlerAPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
         }
         // This must follow the invoke directly. It turns a native exception held in ap into a
         // managed one and does nothing when ap is zero.
@@ -39,7 +39,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
         var ap = default(IntPtr);
         unsafe {
             var aq = stackalloc IntPtr[]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ao)};
-            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveListener_Public_Virtual_Final_New_rem_Void_Cursor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
+            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RemoveHandlerAPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
         }
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ap);
     }
@@ -56,7 +56,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
         var ap = default(IntPtr);
         unsafe {
             var aq = stackalloc IntPtr[]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ao)};
-            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddObserver_Public_Virtual_Final_New_add_Void_ObserverHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
+            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AddHandlerBPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
         }
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ap);
     }
@@ -72,7 +72,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
         var ap = default(IntPtr);
         unsafe {
             var aq = stackalloc IntPtr[]{Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ao)};
-            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveObserver_Public_Virtual_Final_New_rem_Void_ObserverHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
+            var ar = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RemoveHandlerBPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)aq, ref ap);
         }
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ap);
     }
@@ -90,7 +90,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             var ao = default(IntPtr);
             // A null argument array is passed because the native getter takes no parameters.
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle2_Public_Virtual_Final_New_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetNativeHandlePtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // The invoke returns a boxed value, and unbox yields a pointer to its payload, read
             // here as IntPtr. The pointer type must match the native return type or the bytes are
@@ -107,7 +107,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeBuffer_Public_Virtual_Final_New_get_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetExtraHandlePtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return *(IntPtr*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(aq);
         }
@@ -124,7 +124,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled3_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetFlag1Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // sizeof(Boolean) is 1 in unsafe code, so exactly one byte of the box is read.
             return *(Boolean*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(aq);
@@ -139,7 +139,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetFlag2Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return *(Boolean*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(aq);
         }
@@ -156,7 +156,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText1Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // The native string is converted on each access. Callers comparing several reads
             // should store one result rather than call the getter repeatedly.
@@ -174,7 +174,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent2_Public_Virtual_Final_New_get_NativeInt16Record_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             var ar = aq;
             // A zero pointer maps to null, so callers must handle a missing parent. Otherwise the
@@ -190,7 +190,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_NativeControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetItemArray1Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             var ar = aq;
             // This is null when the native side returns no array, which differs from an empty
@@ -206,7 +206,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tags_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_InputDeviceState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetItemArray2Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             var ar = aq;
             // Same null-versus-empty rule as Children.
@@ -222,7 +222,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target2_Public_Virtual_Final_New_get_HostContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetDescriptorPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             var ar = aq;
             // Null when no host context is set on the native side.
@@ -238,7 +238,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description2_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText2Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(aq);
         }
@@ -252,7 +252,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText3Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(aq);
         }
@@ -266,7 +266,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText4Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(aq);
         }
@@ -279,7 +279,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tooltip_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText5Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(aq);
         }
@@ -292,7 +292,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetCount1Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // Reads four bytes from the box as Int32. No range is checked here, so any value the
             // native getter returns passes through unchanged.
@@ -307,7 +307,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index2_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetCount2Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // Same as Priority: no bounds are enforced, and a negative value reaches the caller as
             // is.
@@ -322,7 +322,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetFlag3Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // A lock state read here can be stale by the time it is acted on, since it is not held
             // across calls.
@@ -337,7 +337,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path2_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetText6Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(aq);
         }
@@ -350,7 +350,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ao = default(IntPtr);
             var ap = (IntPtr*)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDirty_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetFlag4Ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // Each read queries the native flag, so it reflects the state at the moment of the
             // call only.

@@ -57,7 +57,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(controllerMaps);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(deviceStates);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr__ctor_Private_Void_dDPdDlorJYhBbjrTbISHHZxInWQjA_FptaAoGlWSxtAhkHZhQaVnRTkIjUA_Il2CppReferenceArray_1_uSBefDeHwBGrGEPHbMhdZqpgrDqkB_Il2CppReferenceArray_1_VOTIeaxwZYMybWOfyTuakzIUPURR_0, this.Pointer, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeDataStream.ConstructorWithDescriptorPtr, this.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -100,7 +100,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr_mtucEFRIonCPfMdbDEPhVLCoEGqf_Public_Virtual_Final_New_String_0, ptr, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.GetString1Ptr, ptr, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the native string into a managed string, so later native changes do not affect
 		// the returned value.
@@ -113,7 +113,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr_edXieqjOyuAfVdFSKmUgWTLHJhLHB_Public_Virtual_Final_New_String_0, ptr, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.GetString2Ptr, ptr, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -124,7 +124,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr_URwETmIZebzqHyWIVkHbTUEaFeRX_Public_Virtual_Final_New_String_0, ptr, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.GetString3Ptr, ptr, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -135,7 +135,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.NativeMethodInfoPtr_VMLJjIjSaitfLLqIkGMwAFZuriWgA_Public_Virtual_Final_New_String_0, ptr, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeDataStream.GetString4Ptr, ptr, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -244,7 +244,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 		{
 			// The field is read in place by adding its native offset to the object address. Reads
 			// need no barrier, and a zero pointer in the field comes back as null.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeDataStream.NativeFieldInfoPtr_pImZBVQIUCwZvokhsSozIIVFrSbi);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeDataStream.CachedField02);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Cursor>(intPtr2) : null;
 		}
@@ -255,7 +255,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 			// records the new reference. Writing the pointer straight into the field could let the
 			// collector miss the referenced object. A null value stores a zero pointer and clears
 			// the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeDataStream.NativeFieldInfoPtr_pImZBVQIUCwZvokhsSozIIVFrSbi), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeDataStream.CachedField02), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -282,7 +282,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 			int result;
 			// Copies the static field's value into result. The field must hold a 32-bit int,
 			// because its bytes are written directly over this local.
-			IL2CPP.il2cpp_field_static_get_value(NativeDataStream.NativeFieldInfoPtr_lzxpQUZstTtgEOdnECvuKmnnbdMG, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeDataStream.CachedField01, (void*)(&result));
 			return result;
 		}
 	}

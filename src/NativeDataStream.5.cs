@@ -19,7 +19,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 		{
 			// The field offset is looked up at every access rather than cached, so the address
 			// always follows the layout of the loaded native class.
-			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xCKakxCkOTjrIavKgGGSbpBgRFGjD));
+			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField25));
 			void* ptr = *(void**)@this;
 			// A null native reference maps to a null wrapper; any other pointer is resolved
 			// through the object pool, so repeated reads of the same native object can return the
@@ -33,7 +33,7 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 			// collector sees the new reference; a plain store here could let the lock object be
 			// collected or moved while still referenced. A null value is written as a null
 			// pointer.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(@this, (IntPtr)((byte*)@this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xCKakxCkOTjrIavKgGGSbpBgRFGjD)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(@this, (IntPtr)((byte*)@this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField25)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -56,14 +56,14 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		get
 		{
-			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wiGpqOelCacwuJKBnRgAQmYUCkSx));
+			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField27));
 			// Handles are stored as native-sized integers, so on 64-bit they are eight bytes and
 			// on 32-bit four; they are read and written raw with no ownership or release.
 			return *(nint*)@this;
 		}
 		set
 		{
-			*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wiGpqOelCacwuJKBnRgAQmYUCkSx)) = value;
+			*(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField27)) = value;
 		}
 	}
 	
@@ -84,14 +84,14 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		get
 		{
-			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CvEoaxxpjQNdzMpUAzzTaDCjbhet));
+			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField29));
 			// The access mode is read at the width of the enum type, which must match the native
 			// field's underlying type.
 			return *(NativeDataStream.FileAccessMode*)@this;
 		}
 		set
 		{
-			*(NativeDataStream.FileAccessMode*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CvEoaxxpjQNdzMpUAzzTaDCjbhet)) = value;
+			*(NativeDataStream.FileAccessMode*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField29)) = value;
 		}
 	}
 	
@@ -99,13 +99,13 @@ public sealed partial class NativeDataStream : Il2CppSystem.Object
 	{
 		get
 		{
-			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bnJJolBZpPqvJeayWjZKznyJUrn));
+			void* @this = ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField30));
 			// The flag is read as a single byte; any non-zero native value reads as true.
 			return *(bool*)@this;
 		}
 		set
 		{
-			*(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bnJJolBZpPqvJeayWjZKznyJUrn)) = value;
+			*(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CachedField30)) = value;
 		}
 	}
 

@@ -7,6 +7,18 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
 {
 	public sealed partial class ShortBlock : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr fieldInfoPtrBias;
+
+		private static readonly IntPtr fieldInfoPtrScale;
+
+		static ShortBlock()
+		{
+			Il2CppClassPointerStore<NativeWrapperBase.ShortBlock>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, "ShortBlock");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeWrapperBase.ShortBlock>.NativeClassPtr);
+			fieldInfoPtrBias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeWrapperBase.ShortBlock>.NativeClassPtr, "Bias");
+			fieldInfoPtrScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeWrapperBase.ShortBlock>.NativeClassPtr, "Scale");
+		}
+
 		/// <summary>
 		/// Reads and writes go straight to native memory with no copy, so a set is seen at once by
 		/// native code holding the same object.

@@ -308,5 +308,11 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 		private static readonly IntPtr nativeFieldInfoPtrField13;
 
 		private static readonly IntPtr nativeFieldInfoPtrBuffer;
+
+		static NativeBufferHolder()
+		{
+			Il2CppClassPointerStore<NativeBufferHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, "NativeBufferHolder");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeBufferHolder>.NativeClassPtr);
+		}
 	}
 }

@@ -14,6 +14,15 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
 		// Nested type
 		public sealed partial class ShortArrayHolder : Il2CppSystem.ValueType
 		{
+			private static readonly nint NativeFieldInfoPtr_lREcmNraCQmGpALdsZfhijXtKwx;
+
+			static ShortArrayHolder()
+			{
+				Il2CppClassPointerStore<ShortArrayHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeBufferHolder>.NativeClassPtr, "ShortArrayHolder");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShortArrayHolder>.NativeClassPtr);
+				NativeFieldInfoPtr_lREcmNraCQmGpALdsZfhijXtKwx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShortArrayHolder>.NativeClassPtr, "lREcmNraCQmGpALdsZfhijXtKwx");
+			}
+
 			public unsafe Il2CppStructArray<ushort> Samples
 			{
 				get

@@ -6,6 +6,18 @@ public partial class InputDeviceInfo2 : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct NativeLayoutFields
 	{
+		private static readonly IntPtr headerFieldInfoPtr;
+		private static readonly IntPtr boundsFieldInfoPtr;
+		private static readonly IntPtr axisCountFieldInfoPtr;
+		private static readonly IntPtr povCountFieldInfoPtr;
+		private static readonly IntPtr flagsFieldInfoPtr;
+		private static readonly IntPtr offsetFieldInfoPtr;
+		private static readonly IntPtr rangeFieldInfoPtr;
+		private static readonly IntPtr gainFieldInfoPtr;
+		private static readonly IntPtr deadzoneFieldInfoPtr;
+		private static readonly IntPtr saturationFieldInfoPtr;
+		private static readonly IntPtr priorityFieldInfoPtr;
+
 		/// <summary>
 		/// Resolves the nested native type by name inside InputDeviceInfo2's class, so the outer
 		/// class pointer must already be registered when this runs.
@@ -46,6 +58,14 @@ public partial class ExtendedStateHolder : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct ExtendedStateFields
 	{
+		private static readonly IntPtr headerFieldInfoPtr;
+		private static readonly IntPtr stateFieldInfoPtr;
+		private static readonly IntPtr optionsFieldInfoPtr;
+		private static readonly IntPtr countFieldInfoPtr;
+		private static readonly IntPtr dataFieldInfoPtr;
+		private static readonly IntPtr extraFieldInfoPtr;
+		private static readonly IntPtr initializeMethodInfoPtr;
+
 		static ExtendedStateFields()
 		{
 			UnhollowerBaseLib.Il2CppClassPointerStore<ExtendedStateHolder.ExtendedStateFields>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ExtendedStateHolder>.NativeClassPtr, "dvhmIVYkYVADiglzJIYTEjEfRcfG");
@@ -79,6 +99,11 @@ public partial class NativeRecordInfo : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct ShortStateFields
 	{
+		private static readonly IntPtr sizeFieldInfoPtr;
+		private static readonly IntPtr offsetFieldInfoPtr;
+		private static readonly IntPtr deviceKindFieldInfoPtr;
+		private static readonly IntPtr optionsFieldInfoPtr;
+
 		static ShortStateFields()
 		{
 			// The nested type is looked up under NativeRecordInfo's class pointer, which must be
