@@ -85,7 +85,7 @@ public class NativeStaticValues3 : Il2CppSystem.Object
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "GmyVCEzVjZcTWOZFstIIjKhGBiRgA");
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "uPmasYUbkiytDyayHeqhJavoIGpjA");
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "uglbzVBXkzdRclafrjePcNfjufrZA");
-        NativeStaticValues3.NativeFieldInfoPtr_StaticValue08 = IL2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "jbFglRWJbySTdxyuvdVvCYzeAWEe");
+        NativeStaticValues3.NativeFieldInfoPtr_StaticValue08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "jbFglRWJbySTdxyuvdVvCYzeAWEe");
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "MGgvhXxaKDHTnBsVXmQsNXAObaxb");
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "KUYzeLBQWaGtrOfZmfayvHQkdbLdA");
         NativeStaticValues3.NativeFieldInfoPtr_StaticValue11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeStaticValues3>.NativeClassPtr, "bMVgIdIRUqHOPnFrFRNZoCGYSIcz");
