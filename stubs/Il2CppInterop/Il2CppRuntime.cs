@@ -14,7 +14,6 @@ namespace Il2CppInterop.Runtime
 		public IntPtr Method;
 		public IntPtr Instance;
 		public void** Args;
-		public IntPtr[] Arguments;
 		/// <summary>Set by a handler to raise a native exception from the call.</summary>
 		public IntPtr Exception;
 
@@ -51,7 +50,6 @@ namespace Il2CppInterop.Runtime
 		{
 			public ClassInfo Owner;
 			public string Name;
-			public int ArgumentCount;
 		}
 
 		private static readonly object Gate = new object();
@@ -129,14 +127,14 @@ namespace Il2CppInterop.Runtime
 				return Fields[field].Offset;
 		}
 
-		public static IntPtr Method(IntPtr klass, string name, int argumentCount = -1)
+		public static IntPtr Method(IntPtr klass, string name)
 		{
 			lock (Gate)
 			{
 				if (!MethodsByName.TryGetValue((klass, name), out IntPtr handle))
 				{
 					handle = Zeroed(8);
-					Methods[handle] = new MethodInfo { Owner = Classes[klass], Name = name, ArgumentCount = argumentCount };
+					Methods[handle] = new MethodInfo { Owner = Classes[klass], Name = name };
 					MethodsByName[(klass, name)] = handle;
 				}
 				return handle;
@@ -251,7 +249,7 @@ namespace Il2CppInterop.Runtime
 			MethodInfo info;
 			lock (Gate)
 				info = Methods[method];
-			return Method(info.Owner.Handle, info.Name + "<" + string.Join(",", names) + ">", info.ArgumentCount);
+			return Method(info.Owner.Handle, info.Name + "<" + string.Join(",", names) + ">");
 		}
 
 		// Static fields: one slot each. A reference is stored as the pointer itself, as the runtime does for reference fields.
@@ -313,21 +311,12 @@ namespace Il2CppInterop.Runtime
 		public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exc)
 		{
 			Func<Invocation, IntPtr> handler;
-			int count;
+			var call = new Invocation { Method = method, Instance = obj, Args = args };
 			lock (Gate)
 			{
 				Handlers.TryGetValue(method, out handler);
-				count = Methods.TryGetValue(method, out MethodInfo info) ? info.ArgumentCount : -1;
-			}
-			var call = new Invocation { Method = method, Instance = obj, Args = args };
-			if (args != null && count > 0)
-			{
-				call.Arguments = new IntPtr[count];
-				for (int i = 0; i < count; i++)
-					call.Arguments[i] = (IntPtr)args[i];
-			}
-			lock (Gate)
 				CallList.Add(call);
+			}
 			IntPtr result = handler == null ? IntPtr.Zero : handler(call);
 			call.Args = null;
 			exc = call.Exception;

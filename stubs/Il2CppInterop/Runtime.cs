@@ -30,12 +30,9 @@ namespace Il2CppInterop.Runtime
 
 	public class Il2CppException : Exception
 	{
-		public readonly IntPtr Il2CppExceptionPtr;
-
 		public Il2CppException(IntPtr exception)
 			: base(Il2CppRuntime.ExceptionMessage(exception))
 		{
-			Il2CppExceptionPtr = exception;
 		}
 
 		public static void RaiseExceptionIfNecessary(IntPtr returnedException)
@@ -73,7 +70,7 @@ namespace Il2CppInterop.Runtime
 			clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRuntime.Method(clazz, "token " + token);
 
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-			clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRuntime.Method(clazz, returnTypeName + " " + methodName + "(" + string.Join(", ", argTypes) + ")", argTypes.Length);
+			clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRuntime.Method(clazz, returnTypeName + " " + methodName + "(" + string.Join(", ", argTypes) + ")");
 
 		public static string RenderTypeName<T>(bool addRefMarker = false) =>
 			(typeof(T) == typeof(string) ? "System.String" : typeof(T).FullName) + (addRefMarker ? "&" : "");

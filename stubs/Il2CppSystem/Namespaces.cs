@@ -134,22 +134,10 @@ namespace Il2CppSystem.Runtime.InteropServices
 {
 	public enum CallingConvention
 	{
-		Winapi = 1,
-		Cdecl = 2,
-		StdCall = 3,
-		ThisCall = 4,
-		FastCall = 5
 	}
 
 	public enum UnmanagedType
 	{
-		Bool = 2,
-		I4 = 7,
-		U4 = 8,
-		LPStr = 20,
-		LPWStr = 21,
-		ByValTStr = 23,
-		ByValArray = 30
 	}
 
 	public struct GCHandle

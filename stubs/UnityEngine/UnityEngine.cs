@@ -6,12 +6,6 @@ namespace UnityEngine
 {
 	public enum KeyCode
 	{
-		None = 0,
-		Backspace = 8,
-		Tab = 9,
-		Return = 13,
-		Escape = 27,
-		Space = 32
 	}
 
 	public struct Vector2
@@ -30,18 +24,14 @@ namespace UnityEngine
 
 	public struct Rect
 	{
-		public float m_XMin, m_YMin, m_Width, m_Height;
 	}
 
 	public struct Quaternion
 	{
-		public float x, y, z, w;
 	}
 
 	public enum RuntimeInitializeLoadType
 	{
-		AfterSceneLoad = 0,
-		BeforeSceneLoad = 1
 	}
 }
 
