@@ -157,26 +157,16 @@ namespace UnhollowerBaseLib
 
 namespace UnhollowerBaseLib.Attributes
 {
-	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
-	public class CallerCountAttribute : Attribute
+	public class CallerCountAttribute : Il2CppInterop.Common.Attributes.CallerCountAttribute
 	{
-		public readonly int Count;
-
 		public CallerCountAttribute(int count)
+			: base(count)
 		{
-			Count = count;
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
-	public class CachedScanResultsAttribute : Attribute
+	public class CachedScanResultsAttribute : Il2CppInterop.Common.Attributes.CachedScanResultsAttribute
 	{
-		public ulong RefRangeStart;
-		public ulong RefRangeEnd;
-		public ulong XrefRangeStart;
-		public ulong XrefRangeEnd;
-		public ulong MetadataInitTokenRva;
-		public ulong MetadataInitFlagRva;
 	}
 }
 
