@@ -3,6 +3,10 @@
 /// </summary>
 public sealed class ConfigAttribute : Il2CppSystem.Attribute
 {
+    public ConfigAttribute(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public string Title { get; set; }
 
     public string Summary { get; set; }

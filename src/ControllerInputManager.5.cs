@@ -284,6 +284,10 @@ public partial class ControllerInputManager : PlatformInputManager
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+			public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			static JoystickRecordEnumerator()
 			{
 				Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerInputManager.JoystickRecordTypes>.NativeClassPtr, "JoystickRecordEnumerator");

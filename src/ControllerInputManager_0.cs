@@ -38,6 +38,10 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
     private static readonly IntPtr NativeMethodInfoPtr_oKKclGxllMafUHwjLediiisabhaZ_Private_IList_1_noWyfFrsexaLtUDOOnKFDsUZTEFj_0;
     private static readonly IntPtr NativeMethodInfoPtr_rYZxPOIDEQMQJWMOwdtgRMRsORKn_Private_Int32_List_1_UZhFKTDCKJoQwsDlxVtjioRsQjALA_0;
 
+    public ControllerInputManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     static ControllerInputManager()
     {
         Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ControllerInputManager");

@@ -313,6 +313,10 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 
             private static readonly IntPtr NativeFieldInfoPtr_TpekcnUcuFDwhzuwAdqrjNDpoQTI;
 
+            public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static JoystickRecordEnumerator()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPlatformManager.JoystickRecordCollection>.NativeClassPtr, "JoystickRecordEnumerator");

@@ -3,6 +3,10 @@ using UnhollowerBaseLib;
 
 public partial class DirectInputDeviceInfo : Il2CppSystem.Object
 {
+	public DirectInputDeviceInfo(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial struct DeviceInfoData
 	{
 		/// <summary>

@@ -52,6 +52,10 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodHandle28;
         private static readonly IntPtr NativeMethodHandle29;
 
+        public ControllerExtensionHandle(IntPtr pointer) : base(pointer)
+        {
+        }
+
         static ControllerExtensionHandle()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<InteropPlatformInputManager.ControllerExtensionHandle>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::InteropPlatformInputManager>.NativeClassPtr, "wDoTfbtKoMrSiZOozxUDqEdClnhA");

@@ -116,6 +116,10 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod11_Private_Boolean_ControllerWrapper_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_StaticMethod01_Public_Static_Boolean_String_String_String_Guid_0;
 
+    public InteropPlatformInputManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Runs once before first use of the type and fills every native class, field and method
     /// pointer the members rely on. If the class lookup fails, every lookup after it works from an

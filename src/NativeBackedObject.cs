@@ -156,6 +156,10 @@ public partial class NativeBackedObject : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_fZMzCKXVaEMgBhRldBiDCaErsQZgb;
     private static readonly IntPtr NativeFieldInfoPtr_LTsdRThSMAQOMXUhXFqIwLdQDMwEA;
 
+    public NativeBackedObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
     static NativeBackedObject()
     {
         Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "NativeBackedObject");

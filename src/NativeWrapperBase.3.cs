@@ -11,6 +11,10 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
 
 		private static readonly IntPtr fieldInfoPtrScale;
 
+		public ShortBlock(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		static ShortBlock()
 		{
 			Il2CppClassPointerStore<NativeWrapperBase.ShortBlock>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, "ShortBlock");

@@ -309,6 +309,10 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object {
 
 		private static readonly IntPtr nativeFieldInfoPtrBuffer;
 
+		public NativeBufferHolder(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		static NativeBufferHolder()
 		{
 			Il2CppClassPointerStore<NativeBufferHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, "NativeBufferHolder");

@@ -16,6 +16,10 @@ public abstract partial class NativeWrapperBase : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_lREcmNraCQmGpALdsZfhijXtKwx;
 
+			public ShortArrayHolder(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			static ShortArrayHolder()
 			{
 				Il2CppClassPointerStore<ShortArrayHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeBufferHolder>.NativeClassPtr, "ShortArrayHolder");

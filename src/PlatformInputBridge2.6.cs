@@ -8,6 +8,10 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 {
 	public partial class InputUpdateLoop : Il2CppSystem.Object
 	{
+		public InputUpdateLoop(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		static InputUpdateLoop()
 		{
 			// The native class is found as a nested type of the outer bridge class, so the outer

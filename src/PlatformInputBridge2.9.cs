@@ -206,6 +206,10 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 
     public partial class AxisMappingState : Il2CppSystem.Object
     {
+        public AxisMappingState(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Field and method handles for the nested mapping state, filled in by its static
         /// initialisation before any access.

@@ -40,6 +40,31 @@ public class RuntimeJoinTests
 		Assert.Null(device.ProductHexIdField);
 		Assert.Equal(payload.Pointer, proxy.Payload.Pointer);
 		Assert.Null(proxy.Context);
+
+		var wrapper = new InteropPlatformInputManager.ControllerWrapper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerWrapper>.NativeClassPtr));
+		var setup = new InteropPlatformInputManager.ControllerExtensionHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerExtensionHandle>.NativeClassPtr));
+		wrapper.Setup = setup;
+		Assert.Equal(setup.Pointer, wrapper.Setup.Pointer);
+	}
+
+	[Fact]
+	public void SequentialLayoutProxyKeepsItsFieldAndPassesTheOtherHandleToTheRuntime()
+	{
+		IntPtr klass = Il2CppClassPointerStore<NativeHandle4>.NativeClassPtr;
+		NativeHandle4 handle = new NativeHandle4(IL2CPP.il2cpp_object_new(klass)), other = new NativeHandle4(IL2CPP.il2cpp_object_new(klass));
+		IntPtr passed = IntPtr.Zero;
+		Il2CppRuntime.OnInvoke(MethodOf<NativeHandle4>(100664804), call =>
+		{
+			passed = call.ArgPtr(0);
+			return Il2CppRuntime.Box(call.Instance == handle.Pointer);
+		});
+
+		handle.RawPointer = (IntPtr)0x1234;
+
+		Assert.Equal((IntPtr)0x1234, Il2CppRuntime.Read<IntPtr>(handle.Pointer, IL2CPP.GetIl2CppField(klass, "NFXNVfBuOaBWGrOFHUqoGfqTRJP")));
+		Assert.Equal((IntPtr)0x1234, handle.RawPointer);
+		Assert.True(handle.IsSameAs(other));
+		Assert.Equal(other.Pointer, passed);
 	}
 
 	[Fact]

@@ -1,10 +1,12 @@
 // Stand-in for Il2CppInterop.Runtime's object base, object pool and array proxies: each wraps a native object of the stand-in runtime.
 using System;
+using System.Runtime.InteropServices;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
+	[StructLayout(LayoutKind.Sequential)]
 	public class Il2CppObjectBase
 	{
 		private IntPtr pointer;

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
+	[StructLayout(LayoutKind.Sequential)]
 	public class Object : UnhollowerBaseLib.Il2CppObjectBase
 	{
 		public Object(IntPtr pointer)

@@ -1,10 +1,12 @@
 // Stand-in for UnhollowerBaseLib, the older interop names of the game's IL2CPP runtime: each member forwards to the
 // one stand-in runtime under Il2CppInterop.Runtime, so both builds' proxies share its classes, objects and calls.
 using System;
+using System.Runtime.InteropServices;
 using Interop = Il2CppInterop.Runtime;
 
 namespace UnhollowerBaseLib
 {
+	[StructLayout(LayoutKind.Sequential)]
 	public class Il2CppObjectBase : Interop.InteropTypes.Il2CppObjectBase
 	{
 		public Il2CppObjectBase(IntPtr pointer)

@@ -4,6 +4,10 @@ namespace Rewired.HID.Drivers;
 
 public partial class DualShock4Driver : HIDDeviceDriver
 {
+	public DualShock4Driver(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public enum Axis
 	{
 		X = 0,
