@@ -217,35 +217,31 @@ namespace Il2CppInterop.Runtime
 				return ClassesByType.TryGetValue(type, out ClassInfo info) ? info.Handle : IntPtr.Zero;
 		}
 
-		public static IntPtr TypeObject(IntPtr typeHandle)
+		// Reflection: a Type or MethodInfo object holds its type or method handle in its first slot.
+		private static IntPtr HandleObject(string className, IntPtr handle)
 		{
-			IntPtr obj = NewObject(Class("mscorlib.dll:System.RuntimeType"), HeaderSize + SlotSize);
-			*(IntPtr*)(obj + HeaderSize) = typeHandle;
+			IntPtr obj = NewObject(Class(className), HeaderSize + SlotSize);
+			*(IntPtr*)(obj + HeaderSize) = handle;
 			return obj;
 		}
 
-		public static IntPtr TypeHandleOf(IntPtr typeObject) => *(IntPtr*)(typeObject + HeaderSize);
+		public static IntPtr HandleOf(IntPtr reflectionObject) => *(IntPtr*)(reflectionObject + HeaderSize);
+
+		public static IntPtr TypeObject(IntPtr typeHandle) => HandleObject("mscorlib.dll:System.RuntimeType", typeHandle);
+
+		private static string[] ClassNames(IntPtr[] typeHandles) => Array.ConvertAll(typeHandles, t => ClassName(ClassOfType(t)));
 
 		/// <summary>The type handle of the generic class closed over the given type handles.</summary>
 		public static IntPtr MakeGenericType(IntPtr definition, IntPtr[] arguments)
 		{
-			string[] names = Array.ConvertAll(arguments, a => ClassName(ClassOfType(a)));
-			return TypeOfClass(Class(ClassName(ClassOfType(definition)) + "[" + string.Join(",", names) + "]"));
+			return TypeOfClass(Class(ClassName(ClassOfType(definition)) + "[" + string.Join(",", ClassNames(arguments)) + "]"));
 		}
 
-		// Reflection: a MethodInfo object holds its method handle in its first slot.
-		public static IntPtr MethodObject(IntPtr method)
-		{
-			IntPtr obj = NewObject(Class("mscorlib.dll:System.Reflection.RuntimeMethodInfo"), HeaderSize + SlotSize);
-			*(IntPtr*)(obj + HeaderSize) = method;
-			return obj;
-		}
-
-		public static IntPtr MethodOfObject(IntPtr methodObject) => *(IntPtr*)(methodObject + HeaderSize);
+		public static IntPtr MethodObject(IntPtr method) => HandleObject("mscorlib.dll:System.Reflection.RuntimeMethodInfo", method);
 
 		public static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] typeArguments)
 		{
-			string[] names = Array.ConvertAll(typeArguments, a => ClassName(ClassOfType(a)));
+			string[] names = ClassNames(typeArguments);
 			MethodInfo info;
 			lock (Gate)
 				info = Methods[method];
@@ -253,15 +249,6 @@ namespace Il2CppInterop.Runtime
 		}
 
 		// Static fields: one slot each. A reference is stored as the pointer itself, as the runtime does for reference fields.
-		public static void SetStaticReference(IntPtr field, IntPtr value)
-		{
-			FieldInfo info;
-			lock (Gate)
-				info = Fields[field];
-			*(IntPtr*)info.Static = value;
-			info.StaticSize = IntPtr.Size;
-		}
-
 		/// <summary>Stores a value in a static field's slot, as the game's code would; a field never written reads as zero.</summary>
 		public static void SetStatic<T>(IntPtr field, T value) where T : unmanaged
 		{

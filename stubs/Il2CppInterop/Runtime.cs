@@ -128,7 +128,7 @@ namespace Il2CppInterop.Runtime
 
 		public static void il2cpp_field_static_get_value(IntPtr field, void* value) => Il2CppRuntime.GetStatic(field, value);
 
-		public static void il2cpp_field_static_set_value(IntPtr field, void* value) => Il2CppRuntime.SetStaticReference(field, (IntPtr)value);
+		public static void il2cpp_field_static_set_value(IntPtr field, void* value) => Il2CppRuntime.SetStatic(field, (IntPtr)value);
 
 		public static IntPtr il2cpp_field_get_value_object(IntPtr field, IntPtr obj) =>
 			*(IntPtr*)(obj + (int)Il2CppRuntime.FieldOffset(field));
@@ -147,6 +147,6 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => Il2CppRuntime.MethodObject(method);
 
-		public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => Il2CppRuntime.MethodOfObject(method);
+		public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => Il2CppRuntime.HandleOf(method);
 	}
 }

@@ -110,7 +110,7 @@ namespace Il2CppSystem.Reflection
 		}
 
 		private MethodInfo MakeGenericMethod(IntPtr[] typeHandles) =>
-			new MethodInfo(Il2CppRuntime.MethodObject(Il2CppRuntime.MakeGenericMethod(Il2CppRuntime.MethodOfObject(Pointer), typeHandles)));
+			new MethodInfo(Il2CppRuntime.MethodObject(Il2CppRuntime.MakeGenericMethod(Il2CppRuntime.HandleOf(Pointer), typeHandles)));
 
 		public MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
 		{

@@ -147,7 +147,7 @@ namespace Il2CppSystem
 
 		public static Type internal_from_handle(IntPtr handle) => new Type(Il2CppRuntime.TypeObject(handle));
 
-		public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Il2CppRuntime.TypeHandleOf(Pointer) };
+		public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Il2CppRuntime.HandleOf(Pointer) };
 
 		public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
 		{
