@@ -83,15 +83,15 @@ public class ControllerStateProxy : Il2CppSystem.Object
     }
     
     /// <summary>
-    /// Invokes the native Dispose directly, without virtual dispatch, so a native override is not
-    /// selected here.
+    /// Invokes the native Dispose through virtual dispatch, so a native override is selected here.
     /// </summary>
     public virtual unsafe void Dispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         // A native exception is rethrown as a managed one after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
