@@ -14,7 +14,7 @@ public struct HandleWithFlags
 	[FieldOffset(0)]
 	public IntPtr Handle;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public int Flags;
 
 	static HandleWithFlags()
