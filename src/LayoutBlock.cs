@@ -29,13 +29,14 @@ public struct LayoutBlock
     public ulong FullValue;
 
     /// <summary>
-    /// Unlike the class proxy, no class init is forced here, so static fields are read as the
-    /// runtime last set them.
+    /// As with the class proxy, class init is forced here, so static fields hold their
+    /// initialized values when read.
     /// </summary>
     static LayoutBlock()
     {
         Il2CppClassPointerStore<LayoutBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "joyDakLrpOCDmQxBZEBZFfoPDFnPA");
         IntPtr classPtr = Il2CppClassPointerStore<LayoutBlock>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_LowWord = IL2CPP.GetIl2CppField(classPtr, "gXCuZvWvbpvasMAhIeVkqGcEdrPn");
         NativeFieldInfoPtr_FullValue = IL2CPP.GetIl2CppField(classPtr, "RNENeefctCaDAEVULFZgwoWJmTqgb");
         NativeFieldInfoPtr_IsSupported = IL2CPP.GetIl2CppField(classPtr, "XHIAlfhhJUaghQjRzUnWJsJscncHA");
