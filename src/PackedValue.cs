@@ -69,6 +69,7 @@ public struct PackedValue
     static PackedValue()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<PackedValue>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "vuqbtlJgiCCXgkAaKnQBvInNenfQ");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackedValue>.NativeClassPtr);
         NativeFieldInfoPtr_RawBits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "ipuEgNzHjauLaLcytdXcfpbbxYAbA");
         NativeFieldInfoPtr_RawWideBits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "hKVJgTmXuNUlFYhqmgYwiEZEBHAYA");
         NativeFieldInfoPtr_RawPointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackedValue>.NativeClassPtr, "CWqEGUpGOWCnxgbuSubCcbtGtKqf");
