@@ -270,7 +270,7 @@ public class RequestOperation : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Throws through the exception check if the native Dispose throws; nothing managed is
 		// released here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -279,8 +279,8 @@ public class RequestOperation : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// This call is dispatched virtually: the method is looked up on the object's runtime class
-		// first, so an override in a native subclass runs. Dispose above is invoked directly and
-		// always runs this class's own implementation.
+		// first, so an override in a native subclass runs. Dispose above is dispatched the same
+		// way.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReleased), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
