@@ -223,18 +223,17 @@ public abstract partial class DeviceSetupNatives : Il2CppSystem.Object
     public partial struct DeviceRecord
     {
         /// <summary>
-        /// Field offsets fix the managed layout: Length at byte 0, Handle at byte 4, IsValid at
-        /// byte 8. Handle is pointer sized, so on a 64-bit process it runs from byte 4 to byte 12
-        /// and overlaps IsValid at byte 8. Any code that reads this struct as a copy of native
-        /// memory must agree with these offsets.
+        /// Field offsets fix the managed layout: Length at byte 0, Handle at byte 8, IsValid at
+        /// byte 16. Handle is pointer sized, so on a 64-bit process it runs from byte 8 to byte 16.
+        /// Any code that reads this struct as a copy of native memory must agree with these offsets.
         /// </summary>
         [FieldOffset(0)]
         public int Length;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr Handle;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public bool IsValid;
 
         private static readonly IntPtr lengthFieldPtr;

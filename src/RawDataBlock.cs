@@ -15,21 +15,21 @@ public struct RawDataBlock
 	public IntPtr BasePointer;
 
 	/// <summary>
-	/// This field is declared at byte 4, directly after BasePointer at byte 0.
+	/// This field is declared at byte 8, directly after the eight bytes of BasePointer.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr ReservedPointer;
 
 	/// <summary>
-	/// The byte count, status and flags fields take four bytes each, at offsets 8, 12 and 16.
+	/// The byte count, status and flags fields take four bytes each, at offsets 16, 20 and 24.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public int ByteCount;
 
-	[FieldOffset(12)]
+	[FieldOffset(20)]
 	public int Status;
 
-	[FieldOffset(16)]
+	[FieldOffset(24)]
 	public int Flags;
 
 	static RawDataBlock()

@@ -184,7 +184,7 @@ public struct HandleRecord
     [FieldOffset(8)]
     public IntPtr Handle;
 
-    [FieldOffset(12)]
+    [FieldOffset(16)]
     public IntPtr Context;
 
     private static readonly IntPtr NativeFieldInfoPtr_Kind;

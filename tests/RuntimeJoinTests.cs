@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Rewired_Windows;
 using Xunit;
@@ -45,6 +48,31 @@ public class RuntimeJoinTests
 		var setup = new InteropPlatformInputManager.ControllerExtensionHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropPlatformInputManager.ControllerExtensionHandle>.NativeClassPtr));
 		wrapper.Setup = setup;
 		Assert.Equal(setup.Pointer, wrapper.Setup.Pointer);
+	}
+
+	[Fact]
+	public void ExplicitRecordsKeepEachPointerClearOfTheFieldsAfterIt()
+	{
+		var overlaps = new List<string>();
+		foreach (Type type in typeof(HidDeviceInfo).Assembly.GetTypes())
+		{
+			if (!type.IsValueType || !type.IsExplicitLayout)
+				continue;
+			var fields = type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			foreach (var pointer in fields)
+				if (pointer.FieldType == typeof(IntPtr))
+				{
+					int start = Marshal.OffsetOf(type, pointer.Name).ToInt32();
+					foreach (var other in fields)
+					{
+						int offset = Marshal.OffsetOf(type, other.Name).ToInt32();
+						if (offset > start && offset < start + IntPtr.Size)
+							overlaps.Add(type.Name + "." + pointer.Name + "/" + other.Name);
+					}
+				}
+		}
+
+		Assert.Empty(overlaps);
 	}
 
 	[Fact]
