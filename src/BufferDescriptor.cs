@@ -66,6 +66,7 @@ public struct BufferDescriptor
     static BufferDescriptor()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferDescriptor>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "WwaWgOUVDxOwUEJAFaaSAlEZddFO");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferDescriptor>.NativeClassPtr);
         NativeFieldInfoPtr_Capacity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferDescriptor>.NativeClassPtr, "qHrazOYGaNTqEKvEwnSlaayPQydK");
         NativeFieldInfoPtr_IsReady = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferDescriptor>.NativeClassPtr, "bBSeGndqaksAtMbvamvSdZzdPCxuB");
         NativeFieldInfoPtr_Handle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferDescriptor>.NativeClassPtr, "blRtpxctFFLHHDUXIUxSoaGaHISi");

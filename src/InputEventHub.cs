@@ -50,6 +50,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		// Binds this wrapper to the native class by its name in the native assembly; every field
 		// and method lookup below uses this class pointer, so it must run first.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHub>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TfqiwddlYHuzkrJazgQvnmKcqYeFb");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHub>.NativeClassPtr);
 		NativeFieldInfoPtr_PrimaryElementMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHub>.NativeClassPtr, "fnLyokdKjtQZCKsNJOBCwpvQfLws");
 		NativeFieldInfoPtr_SecondaryElementMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHub>.NativeClassPtr, "nJkAvBVomNmQeyiXYTnWGztHNdwW");
 		NativeFieldInfoPtr_ConnectionHandlers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEventHub>.NativeClassPtr, "nPsbKzccKzHHkrrELYxwWfVinpHk");

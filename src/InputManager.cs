@@ -244,6 +244,7 @@ public class InputManager : Il2CppSystem.Object
 		// The class pointer must be resolved first, because every field and method lookup below
 		// uses it.
 		Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "RSlmXFtfpyldKwedWBUVdmcePcgbb");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManager>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<InputManager>.NativeClassPtr;
 		InputManager.NativeFieldInfoPtr_SharedInstance = IL2CPP.GetIl2CppField(classPtr, "OOJZsGcSrFqQIfsbkCfnqLBUriAF");
 		InputManager.NativeFieldInfoPtr_ActiveController = IL2CPP.GetIl2CppField(classPtr, "WXliVFkZfUpOMVcBjabHvpjViSYBA");

@@ -296,6 +296,7 @@ public class KeyboardSource : Il2CppSystem.Object
         // field and method lookup below uses this pointer, so it has to be stored before any of
         // them run.
         Il2CppClassPointerStore<KeyboardSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "wNobuidIdmqPxdVsORSDoNbAhlvK");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyboardSource>.NativeClassPtr);
         IntPtr classPtr = Il2CppClassPointerStore<KeyboardSource>.NativeClassPtr;
         NativeFieldInfoPtr_LockObject = IL2CPP.GetIl2CppField(classPtr, "LakZHHdbozgBEgMhvUQKIaOsnnRh");
         NativeFieldInfoPtr_LoopData = IL2CPP.GetIl2CppField(classPtr, "xIKUTYKWHxjUeXKHsBRiHYhUkCSp");

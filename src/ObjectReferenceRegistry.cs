@@ -171,6 +171,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		// The class is found by assembly file name, empty namespace and its native type name, so
 		// these strings must match the loaded native metadata exactly.
 		Il2CppClassPointerStore<ObjectReferenceRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "FAeegiJxoxoPtIfbGBlpdCzBPudS");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectReferenceRegistry>.NativeClassPtr);
 		// Field handles are looked up by their native names; the managed property names below are
 		// only local labels for them.
 		ObjectReferenceRegistry.NativeFieldInfoPtr_ReferenceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectReferenceRegistry>.NativeClassPtr, "ZASeVbaijTAQpFRGGbeZLRECzJHK");

@@ -30,6 +30,7 @@ public class RawInputManager : Il2CppSystem.Object
         // the native class cannot be found, every field and method lookup below receives that
         // result as its class.
         Il2CppClassPointerStore<RawInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "WlDAKLevYmmmidOIPybrmKupMYKG");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr);
         // Static fields are matched by their native name. These names must stay exactly as
         // written, because the lookup has no other key.
         NativeFieldInfoPtr_PrimaryDevice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RawInputManager>.NativeClassPtr, "DGKJGyRTEHoLBypEXVzXjehjrOy");

@@ -46,6 +46,7 @@ public struct ValueUnion
 	static ValueUnion()
 	{
 		Il2CppClassPointerStore<ValueUnion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "cggclYGzkwpbALmCncVyKHnmJLnIb");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueUnion>.NativeClassPtr);
 		NativeFieldInfoPtr_LowWord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueUnion>.NativeClassPtr, "sfIoaIDSoBaBpdCcgSQAcXibMuiU");
 		NativeFieldInfoPtr_RawBits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueUnion>.NativeClassPtr, "GWbgDLaviTKwLZJwaxBYqutSbPvD");
 		NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueUnion>.NativeClassPtr, "RDIFzqLwqJrQiCTAabjAxfcHfgZu");
