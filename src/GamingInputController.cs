@@ -568,9 +568,9 @@ public unsafe class GamingInputController : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex_ao = default;
-        // Dispose calls the stored method pointer directly rather than resolving it virtually, so
-        // a native override of Dispose in a subclass is not reached through this call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex_ao);
+        // Dispose is resolved virtually, so a native override of Dispose in a subclass is reached
+        // through this call.
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex_ao);
         Il2CppException.RaiseExceptionIfNecessary(ex_ao);
     }
 
