@@ -51,7 +51,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			// lets null through as zero, so the property can be set to null.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_eAuIlnKILTISDUhHackDcZBUTtymA_Public_Virtual_Final_New_set_Void_xaLvyANdSIhezaIqGZXhvpgVwPSN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_eAuIlnKILTISDUhHackDcZBUTtymA_Public_Virtual_Final_New_set_Void_xaLvyANdSIhezaIqGZXhvpgVwPSN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -157,7 +157,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// A virtual lookup, so a native override of Initialize runs instead of the base body.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -169,7 +169,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// A virtual lookup, so a native override of OnDestroy runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +207,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// A virtual lookup, so the native type's own connect handling runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -219,7 +219,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// A virtual lookup, so the native type's own disconnect handling runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -278,7 +278,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr* intPtr2 = null;
 		// This calls the stored private method pointer directly, so no native override is looked
 		// up.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_yZWlQstyjEFAFPYFTPsjQVUlUmEm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_yZWlQstyjEFAFPYFTPsjQVUlUmEm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -290,7 +290,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// This calls the private method pointer directly, with no arguments.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_JVEUXxpHXhPDcwiSSdzbhtrAEdbab_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_JVEUXxpHXhPDcwiSSdzbhtrAEdbab_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -302,7 +302,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(list);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_LrQDaaEvPsJGrRHuWFpEquMPKXPh_Private_Void_IList_1_noWyfFrsexaLtUDOOnKFDsUZTEFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_LrQDaaEvPsJGrRHuWFpEquMPKXPh_Private_Void_IList_1_noWyfFrsexaLtUDOOnKFDsUZTEFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
 		// This rethrows any native exception. The return value of the invoke is not used, because
 		// the method returns void.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -316,7 +316,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// This calls the private method pointer directly, with no arguments.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_bPKFhZUrNAgYfEpcBLDIREswYygZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_bPKFhZUrNAgYfEpcBLDIREswYygZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -29,7 +29,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
             // The object is allocated in the chained constructor first and only then initialised
             // by running the native constructor on it, so field defaults set natively apply before
             // this returns.
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.JoystickRecordCollection.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.JoystickRecordCollection.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -153,7 +153,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
                 // Holds any native exception from the constructor call, checked just below.
                 IntPtr intPtr = default;
                 IntPtr* ptr = null;
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

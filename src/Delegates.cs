@@ -121,7 +121,7 @@ public sealed class SoYGSycBwbTLBKaZEsQkGbHeyHhEA : Il2CppSystem.MulticastDelega
 		nint value = default(nint);
 		// Invoke takes no parameters, so a null argument array is passed to the native runtime.
 		nint* intPtr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(SoYGSycBwbTLBKaZEsQkGbHeyHhEA.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(SoYGSycBwbTLBKaZEsQkGbHeyHhEA.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		// A native exception thrown by any target in the invocation list surfaces here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -164,7 +164,7 @@ public sealed class SoYGSycBwbTLBKaZEsQkGbHeyHhEA : Il2CppSystem.MulticastDelega
 		nint value = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint num = IL2CPP.il2cpp_runtime_invoke(SoYGSycBwbTLBKaZEsQkGbHeyHhEA.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(SoYGSycBwbTLBKaZEsQkGbHeyHhEA.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -231,7 +231,7 @@ public sealed class tjdJzaKRGQECEkPUtDMDNqVDfdhN<@_, T1> : Il2CppSystem.Multicas
 		nint value = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint num = IL2CPP.il2cpp_runtime_invoke(tjdJzaKRGQECEkPUtDMDNqVDfdhN<@_, T1>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(tjdJzaKRGQECEkPUtDMDNqVDfdhN<@_, T1>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -54,7 +54,7 @@ public class DescriptorException : Il2CppSystem.Exception
 		*intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)descriptor);
 		// Runs the native constructor on the freshly allocated object; a native exception raised
 		// here is rethrown on the next line as a managed one.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(DescriptorException.NativeMethodInfoPtr_CtorFromApiError, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(DescriptorException.NativeMethodInfoPtr_CtorFromApiError, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -94,7 +94,7 @@ public class DeviceReport : Il2CppSystem.Object
             // pointer of the value; a null value is passed as a zero pointer.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Payload, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Payload, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }

@@ -20,7 +20,7 @@ public class EMdYjRObequtJTkaCnvutSnWndyJ : Il2CppSystem.Object
 		// The native constructor takes no arguments, so a null argument array is passed.
 		IntPtr* ptr = null;
 		// Any exception thrown in native code comes back through value and is not raised here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 		// Rethrows a captured native exception as a managed one; without this call the object
 		// could come back half-built with no error.
 		Il2CppException.RaiseExceptionIfNecessary(value);

@@ -66,7 +66,7 @@ public struct FloatVector2
         *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(ap);
         // The target is null because the native method is static. A native exception is returned
         // through ar rather than thrown, so it must be checked straight after.
-        IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValues, IntPtr.Zero, (void**) args, ref ar);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValues, IntPtr.Zero, (void**) args, ref ar);
         // This rethrows any native exception as a managed one, so the call never fails silently.
         Il2CppException.RaiseExceptionIfNecessary(ar);
     }
@@ -84,7 +84,7 @@ public struct FloatVector2
         IntPtr* args = stackalloc IntPtr[2];
         *args = IL2CPP.Il2CppObjectBaseToPtr(ao);
         *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(ap);
-        IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValues, IntPtr.Zero, (void**) args, ref ar);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValues, IntPtr.Zero, (void**) args, ref ar);
         Il2CppException.RaiseExceptionIfNecessary(ar);
     }
 

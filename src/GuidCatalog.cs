@@ -134,7 +134,7 @@ public sealed class GuidCatalog : Il2CppSystem.Object
         IntPtr asyncOut = default(IntPtr);
         // The native object was already allocated by the chained constructor; this runs its
         // parameterless native constructor with no arguments.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
         // Turns a native exception reported through asyncOut into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(asyncOut);
     }

@@ -131,7 +131,7 @@ public class HidCapabilities : Il2CppSystem.Object
         // The this(...) chain has already allocated the native object without running its
         // constructor. This call runs the native constructor on that object and passes the
         // struct's data.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidCapabilities.NativeMethodInfoPtr__ctor_Internal_Void_HidCapsStruct_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, ref returnValue);
+        IL2CPP.il2cpp_runtime_invoke(HidCapabilities.NativeMethodInfoPtr__ctor_Internal_Void_HidCapsStruct_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, ref returnValue);
         // This must run after every invoke so that a native exception becomes a managed one.
         // Skipping it would silently drop the failure.
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -233,7 +233,7 @@ public class HidCapabilities : Il2CppSystem.Object
             // One slot holds the single array argument.
             void** temp = stackalloc void*[1];
             *temp = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidCapabilities.NativeMethodInfoPtr_set_Reserved_Private_Void_ArrayOf_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, ref returnValue);
+            IL2CPP.il2cpp_runtime_invoke(HidCapabilities.NativeMethodInfoPtr_set_Reserved_Private_Void_ArrayOf_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), temp, ref returnValue);
             // Any exception from the native setter is raised here after the call.
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }

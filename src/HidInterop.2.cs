@@ -207,7 +207,7 @@ public partial class HidInterop : Il2CppSystem.Object
 		// Single-slot argument array for device. A null device is passed on as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(device);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uEVVxFOpOlUsNWUJnFatlicsLRV_Private_Void_afFQmhwjldICzoQOFCcSrppwQox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uEVVxFOpOlUsNWUJnFatlicsLRV_Private_Void_afFQmhwjldICzoQOFCcSrppwQox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

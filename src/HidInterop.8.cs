@@ -354,7 +354,7 @@ public partial class HidInterop : Il2CppSystem.Object
             IntPtr* ptr = null;
             // Any exception thrown natively is reported through the out pointer rather than thrown
             // directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EntryListHolder.constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EntryListHolder.constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Turns a non-zero native exception into a managed one, so a failed constructor never
             // returns normally.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

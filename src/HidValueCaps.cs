@@ -358,7 +358,7 @@ public class HidValueCaps : Il2CppSystem.Object
 		// stack only for the duration of the call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(caps));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_HidValueCapsNative_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_HidValueCapsNative_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		// A native exception is reported through exc, not thrown. Skipping this check would leave
 		// the object partly built with no error raised.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -472,7 +472,7 @@ public class HidValueCaps : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Reserved2_Private_Void_ArrayOf_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Reserved2_Private_Void_ArrayOf_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -147,7 +147,7 @@ public class HidValueCaps2 : Il2CppSystem.Object
 			// so a null array reaches the native setter unchanged.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HidValueCaps2.NativeMethodInfoPtr_set_Reserved_Private_Void_ArrayOf_UInt32_0, base.Pointer, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(HidValueCaps2.NativeMethodInfoPtr_set_Reserved_Private_Void_ArrayOf_UInt32_0, base.Pointer, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -187,7 +187,7 @@ public class HidValueCaps2 : Il2CppSystem.Object
 		// Exceptions raised inside the native call come back through intPtr rather than being
 		// thrown. The next line turns them into a managed exception, so these two calls must stay
 		// together and in this order.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HidValueCaps2.NativeMethodInfoPtr__ctor_Internal_Void_HidValueCaps_0, base.Pointer, ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(HidValueCaps2.NativeMethodInfoPtr__ctor_Internal_Void_HidValueCaps_0, base.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

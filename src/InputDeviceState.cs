@@ -282,7 +282,7 @@ public class InputDeviceState : Object
         *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)source));
         // The native constructor returns nothing useful, so the result is ignored; only the
         // exception slot matters.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         // A native exception reported through the slot is rethrown as a managed exception here.
         // Skipping this call would let a failed native constructor go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -552,7 +552,7 @@ public class InputDeviceState : Object
             // parameter.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_SetShortBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_SetShortBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Native exceptions from the setter surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -24,7 +24,7 @@ public class InputDeviceState2 : Il2CppSystem.Object
 		// One slot for the single handler argument. A null handler is passed as a zero pointer.
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUpdateHandler, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUpdateHandler, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ public class InputDeviceState2 : Il2CppSystem.Object
 		IntPtr exception = default;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveUpdateHandler, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveUpdateHandler, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

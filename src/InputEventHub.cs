@@ -86,7 +86,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The instance argument is IntPtr.Zero because the native method is static; the returned
 		// pointer is unused since the method returns void.
-		IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddConnectionHandler_Public_Static_add_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddConnectionHandler_Public_Static_add_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// Any native exception reported through exc is rethrown here as a managed exception, so a
 		// failed native call never returns silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -102,7 +102,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Removing a handler that was never added is handled by the native remove accessor;
 		// nothing is checked here.
-		IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveConnectionHandler_Public_Static_rem_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveConnectionHandler_Public_Static_rem_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -116,7 +116,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Same calling pattern as AddConnectionHandler, targeting the native disconnection add
 		// accessor.
-		IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDisconnectionHandler_Public_Static_add_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDisconnectionHandler_Public_Static_add_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Passes the same delegate wrapper that was added, so the native remove accessor can match
 		// it.
-		IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDisconnectionHandler_Public_Static_rem_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDisconnectionHandler_Public_Static_rem_Void_EventHandler_1_DeviceEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -143,7 +143,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchEvent_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchEvent_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_this);
 		// Passes the bridge to the native static method as its only argument; a null bridge is
 		// forwarded to native code as a zero pointer.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterDevice_Public_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterDevice_Public_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -203,7 +203,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_this);
 		// Passes the bridge to native code just as RegisterDevice does; whether the bridge must
 		// already be registered is decided by native code.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterDevice_Public_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterDevice_Public_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -242,7 +242,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_this);
 		// Calls a native private method directly, which skips whatever path native code would
 		// normally take to reach it.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeviceAdded_Private_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeviceAdded_Private_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -255,7 +255,7 @@ public abstract class InputEventHub : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_this);
 		// Like HandleDeviceAdded, this invokes the native private handler directly with the given
 		// bridge.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeviceRemoved_Private_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeviceRemoved_Private_Static_Void_BridgeBase_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

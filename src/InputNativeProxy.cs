@@ -24,7 +24,7 @@ public class InputNativeProxy : NativeObjectBase2 {
         // pointer; ptr receives any exception the native call throws.
         IntPtr ptr = default;
         IntPtr* intPtr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
         // Rethrows a native exception as a managed one; without this a failed native constructor
         // would go unnoticed and leave a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(ptr);

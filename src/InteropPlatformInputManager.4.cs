@@ -78,7 +78,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager 
 			// Unlike the other calls, this one first resolves the method through
 			// il2cpp_object_get_virtual_method on the live object, so an override in a native
 			// subclass runs rather than the base body.
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.ControllerWrapper.NativeMethodInfoPtr_siprEqQZeyfyDTIAUpVBGGNliDIy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.ControllerWrapper.NativeMethodInfoPtr_siprEqQZeyfyDTIAUpVBGGNliDIy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

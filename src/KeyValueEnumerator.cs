@@ -103,7 +103,7 @@ public sealed class KeyValueEnumerator<TValue> : Il2CppSystem.ValueType
         // One slot for the single argument; a null sequence is passed through as a zero pointer.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(items);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(KeyValueEnumerator<TValue>.NativeMethodInfoPtr_ctor, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(KeyValueEnumerator<TValue>.NativeMethodInfoPtr_ctor, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -131,7 +131,7 @@ public sealed class KeyValueEnumerator<TValue> : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(KeyValueEnumerator<TValue>.NativeMethodInfoPtr_Dispose, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(KeyValueEnumerator<TValue>.NativeMethodInfoPtr_Dispose, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

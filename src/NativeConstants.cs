@@ -28,7 +28,7 @@ public class NativeConstants : Il2CppSystem.Object
 		nint num = 0;
 		// The native constructor takes no parameters, so no argument array is passed.
 		nint* ptr = null;
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeConstants.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeConstants.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		// Turns a native exception into a managed throw, so a failed constructor never returns
 		// silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

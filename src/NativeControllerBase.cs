@@ -17,7 +17,7 @@ public class NativeControllerBase : NativeObjectBase
     {
         IntPtr args = default;
         void** parameters = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeControllerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
+        IL2CPP.il2cpp_runtime_invoke(NativeControllerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
         Il2CppException.RaiseExceptionIfNecessary(args);
     }
 
@@ -48,7 +48,7 @@ public class NativeControllerBase : NativeObjectBase
         void** parameters = null;
         // The virtual method is resolved on the actual native object, so a native subclass
         // override runs even when called through this base wrapper.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeControllerBase.NativeMethodInfoPtr_Refresh_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeControllerBase.NativeMethodInfoPtr_Refresh_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
         // Rethrows as a managed exception any exception the native call reported through args, so
         // a native failure never passes silently.
         Il2CppException.RaiseExceptionIfNecessary(args);

@@ -260,7 +260,7 @@ public class NativeInputConstants : Il2CppSystem.Object {
 		IntPtr val = default;
 		// The native constructor takes no arguments, so a null argument array is passed.
 		IntPtr* ptr = null;
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
 		// Turns a captured native exception into a managed one. Without this check, a constructor
 		// failure would pass silently and leave a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(val);

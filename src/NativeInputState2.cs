@@ -48,7 +48,7 @@ public class NativeInputState2 : NativeProxy2
     public unsafe NativeInputState2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeInputState2>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputState2.NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeInputState2.NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -198,7 +198,7 @@ public class NativeInt16Record : Il2CppSystem.Object
 		// The block is a boxed value type. The argument slot receives a pointer to its unboxed
 		// payload, because value-type arguments are passed to the runtime by address rather than
 		// as an object reference.
-		nint invokeResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ShortBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ShortBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// Rethrows any native exception as a managed one, so a failure inside the native
 		// constructor surfaces to the caller here.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -323,7 +323,7 @@ public class NativeInt16Record : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native setter performs the store itself, so its own logic runs and no write
 			// barrier is needed here.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IndirectValueArray06_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IndirectValueArray06_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -61,7 +61,7 @@ public class NativeItemEnumerator : Il2CppSystem.Object
     {
         void* __vtableSlotPtr = null;
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeItemEnumerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vtableSlotPtr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeItemEnumerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vtableSlotPtr, ref intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed
         // exception. The return value is not read before this check.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -121,7 +121,7 @@ public class NativeItemEnumerator : Il2CppSystem.Object
             // passed as its native object pointer, in a single slot.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeItemEnumerator.NativeMethodInfoPtr_set_ItemList_Private_set_Void_List_1_CalibrationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeItemEnumerator.NativeMethodInfoPtr_set_ItemList_Private_set_Void_List_1_CalibrationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

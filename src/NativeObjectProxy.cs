@@ -52,7 +52,7 @@ public partial class NativeObjectProxy : Il2CppSystem.Object
         IntPtr* intPtr = null;
         // The object is already allocated by the chained constructor, so this only runs the native
         // constructor on it. A native exception is rethrown as a managed one.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -69,7 +69,7 @@ public partial class NativeObjectWrapper2 : Il2CppSystem.Object
 		// The constructor takes no arguments, so a null argument array is passed. A native
 		// exception comes back through the out parameter and is rethrown as a managed one on the
 		// next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -99,7 +99,7 @@ public partial class NativeObjectWrapper2 : Il2CppSystem.Object
 			// so a null value is passed as zero.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeHandleSetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(nativeHandleSetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -60,7 +60,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The instance pointer is zero because the native methods are static. The exception slot
 		// is filled by the runtime instead of the error being thrown across the native boundary.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject1, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject1, IntPtr.Zero, (void**)args, ref exception);
 		// This must run after every invoke, or an error reported by native code is silently lost.
 		// The unused return value is left unread because the methods return nothing.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,7 +73,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject2, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject2, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -84,7 +84,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject3, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject3, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -99,7 +99,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject4, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject4, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -110,7 +110,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject5, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject5, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -121,7 +121,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject6, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject6, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -132,7 +132,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject7, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject7, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -143,7 +143,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject8, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidObject8, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -160,7 +160,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		*(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject1, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject1, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -172,7 +172,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		*(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject2, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject2, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -184,7 +184,7 @@ public abstract class NativeObjectWrapper3 : __.Object
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		*(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject3, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeVoidStringObject3, IntPtr.Zero, (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

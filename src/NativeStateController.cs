@@ -26,7 +26,7 @@ public class NativeStateController : NativeControllerBase
         void** parameters = null;
         // Invokes this class's own native constructor, not the base one, on the freshly allocated
         // object.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeStateController.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
+        IL2CPP.il2cpp_runtime_invoke(NativeStateController.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
         Il2CppException.RaiseExceptionIfNecessary(args);
     }
 
@@ -49,7 +49,7 @@ public class NativeStateController : NativeControllerBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr args = default;
         void** parameters = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeStateController.NativeMethodInfoPtr_Refresh_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeStateController.NativeMethodInfoPtr_Refresh_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref args);
         Il2CppException.RaiseExceptionIfNecessary(args);
     }
 

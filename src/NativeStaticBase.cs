@@ -64,7 +64,7 @@ public abstract class NativeStaticBase : Il2CppSystem.Object
         IntPtr exception2 = IntPtr.Zero;
         // A null argument array is passed because the native method takes no parameters.
         IntPtr* intPtrPtr26 = (IntPtr*) null;
-        IntPtr num27 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_RunStartup_Public_Static_Void_0, IntPtr.Zero, (void**) intPtrPtr26, ref exception2);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_RunStartup_Public_Static_Void_0, IntPtr.Zero, (void**) intPtrPtr26, ref exception2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception2);
     }
 
@@ -74,7 +74,7 @@ public abstract class NativeStaticBase : Il2CppSystem.Object
     {
         IntPtr exception2 = IntPtr.Zero;
         IntPtr* intPtrPtr26 = (IntPtr*) null;
-        IntPtr num27 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_RunShutdown_Public_Static_Void_0, IntPtr.Zero, (void**) intPtrPtr26, ref exception2);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_RunShutdown_Public_Static_Void_0, IntPtr.Zero, (void**) intPtrPtr26, ref exception2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception2);
     }
 
@@ -107,7 +107,7 @@ public abstract class NativeStaticBase : Il2CppSystem.Object
         // of pointers.
         IntPtr* a = stackalloc IntPtr[1];
         *a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
-        IntPtr num25 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_NotifyListener_Public_Static_Void_MessageObject_0, IntPtr.Zero, (void**) a, ref exception2);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticBase.NativeMethodInfoPtr_NotifyListener_Public_Static_Void_MessageObject_0, IntPtr.Zero, (void**) a, ref exception2);
         // Any native exception raised while notifying the listener surfaces here as a managed
         // exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception2);

@@ -57,7 +57,7 @@ public class NativeStaticValues5 : Il2CppSystem.Object
 		nint* ap = null;
 		// The constructor returns void, so the result is ignored. Any native exception is written
 		// into ao instead of being thrown.
-		nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticValues5.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, ref ao);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticValues5.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, ref ao);
 		// Turns a native exception reported in ao into a managed throw, so a failed native
 		// constructor is not silently ignored.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);

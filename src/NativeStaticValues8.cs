@@ -297,7 +297,7 @@ public class NativeStaticValues8 : Il2CppSystem.Object
 		// Runs the native parameterless constructor on the object that was just allocated. The
 		// argument array is null because it takes no arguments, and any native exception lands in
 		// exc instead of being thrown.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		// Must follow the invoke so that a failure inside the native constructor surfaces as a
 		// managed exception rather than a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -82,7 +82,7 @@ public class NativeValueTable : Il2CppSystem.Object
 		// The chained constructor only allocates the native object, so the native constructor is
 		// invoked here explicitly. The argument array is null because the constructor takes no
 		// parameters.
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeValueTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeValueTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
 		// Any exception the native constructor raised comes back through ao and is thrown here as
 		// a managed exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);

@@ -62,7 +62,7 @@ public class NativeWrapper : Il2CppSystem.Object
 		args[0] = (void*)pointer;
 		// The new native object is allocated in the chained constructor, and only then does the
 		// native constructor run on it with the pointer argument.
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr__ctor_Public_Void_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr__ctor_Public_Void_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

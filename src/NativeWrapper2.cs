@@ -38,7 +38,7 @@ public unsafe class NativeWrapper2 : Il2CppSystem.Object
             // A null value is passed as a zero pointer, so the native setter receives null rather
             // than this wrapper throwing.
             ptrToArgs[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeWrapper2.NativeMethodInfoPtr_set_Session_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToArgs, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeWrapper2.NativeMethodInfoPtr_set_Session_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToArgs, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

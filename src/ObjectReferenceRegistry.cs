@@ -16,7 +16,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
 		// A zero instance pointer marks a static call. The arguments are passed in the order
 		// sender, args, which must match the native parameter order.
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_HandleReferenceEvent_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_HandleReferenceEvent_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
 		// Turns any native exception into a managed one before anything else runs, so callers
 		// never proceed past a failed native call.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -59,7 +59,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
 		// Static native call taking the controller as its only argument; any native exception is
 		// raised on the next line.
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_AddReference_Public_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_AddReference_Public_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -95,7 +95,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_RemoveReference_Public_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_RemoveReference_Public_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -144,7 +144,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
 		// Invokes the native notification for an added reference with this controller as its only
 		// argument.
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_NotifyReferenceAdded_Private_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_NotifyReferenceAdded_Private_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -157,7 +157,7 @@ public abstract class ObjectReferenceRegistry : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
 		// Invokes the native notification for a removed reference with this controller as its only
 		// argument.
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_NotifyReferenceRemoved_Private_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(ObjectReferenceRegistry.NativeMethodInfoPtr_NotifyReferenceRemoved_Private_Static_Void_NativeStateController_0, IntPtr.Zero, (void**)arguments, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

@@ -168,7 +168,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
             // declaration order.
             IntPtr* voidPP_2 = stackalloc IntPtr[1];
             *voidPP_2 = IL2CPP.Il2CppObjectBaseToPtr(arg);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QXQbOHFcpPbqdquvtnqzmaEXjkxK_Public_Void_zmCRhoKbysElstRALkvgzPSOaBlS_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP_2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QXQbOHFcpPbqdquvtnqzmaEXjkxK_Public_Void_zmCRhoKbysElstRALkvgzPSOaBlS_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP_2, ref ptr);
             // Native failures surface as managed exceptions only at this point, after the invoke
             // has returned.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

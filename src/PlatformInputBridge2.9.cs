@@ -63,7 +63,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
             // The returned pointer is ignored; the call is made only for its effect on this state.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.DeviceState.CopyFrom, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.DeviceState.CopyFrom, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -27,7 +27,7 @@ public class ProfileMapping : Il2CppSystem.Object
         IntPtr* ptr = null;
         // A null argument pointer matches the parameterless native constructor. Any native
         // exception is written into zero instead of unwinding.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProfileMapping.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(ProfileMapping.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
         // This must run after every invoke, or a native exception would be lost and execution
         // would continue on a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -74,7 +74,7 @@ public class ProfileMapping : Il2CppSystem.Object
             // The native setter takes one argument, so the argument array holds a single slot.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProfileMapping.NativeMethodInfoPtr_set_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(ProfileMapping.NativeMethodInfoPtr_set_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }

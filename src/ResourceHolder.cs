@@ -61,7 +61,7 @@ public class ResourceHolder : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
 			System.IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResourceHolder.NativeMethodInfoPtr_SetResource_Public_Abstract_Virtual_New_set_Void_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ResourceHolder.NativeMethodInfoPtr_SetResource_Public_Abstract_Virtual_New_set_Void_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -69,7 +69,7 @@ public class RewiredWindowsProxy : Il2CppSystem.Object
 		// A null argument array is passed because the constructor takes no parameters.
 		IntPtr* intPtr2 = null;
 		// The return value is ignored because the constructor returns void.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		// If the native constructor threw, the exception is rethrown here as a managed exception;
 		// otherwise the call returns normally.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -20,7 +20,7 @@ public class AxisStateSet : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sample);
 		// The method is looked up on the object's own native class, so an override in a derived
 		// native type is the one that runs, not this abstract slot.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AxisStateSet.NativeMethodInfoPtr_ProcessSample_Public_Abstract_Virtual_New_Void_InputSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AxisStateSet.NativeMethodInfoPtr_ProcessSample_Public_Abstract_Virtual_New_Void_InputSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
 		// A native exception left in the out pointer is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(i2cn_to_ret_default);
 	}
@@ -32,7 +32,7 @@ public class AxisStateSet : Il2CppSystem.Object
 		IntPtr i2cn_to_ret_default = default(IntPtr);
 		// No arguments, so a null argument array is passed.
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AxisStateSet.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AxisStateSet.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
 		Il2CppException.RaiseExceptionIfNecessary(i2cn_to_ret_default);
 	}
 
@@ -120,7 +120,7 @@ public class SampleAxisStateSet : AxisStateSet
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sample);
 		// Dispatches virtually like the base wrapper, so a further native override still wins.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SampleAxisStateSet.NativeMethodInfoPtr_ProcessSample_Public_Virtual_Void_InputSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SampleAxisStateSet.NativeMethodInfoPtr_ProcessSample_Public_Virtual_Void_InputSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
 		Il2CppException.RaiseExceptionIfNecessary(i2cn_to_ret_default);
 	}
 
@@ -131,7 +131,7 @@ public class SampleAxisStateSet : AxisStateSet
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr i2cn_to_ret_default = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SampleAxisStateSet.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SampleAxisStateSet.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref i2cn_to_ret_default);
 		Il2CppException.RaiseExceptionIfNecessary(i2cn_to_ret_default);
 	}
 

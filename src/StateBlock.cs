@@ -115,7 +115,7 @@ public class StateBlock : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		// Resolves the override on the object's actual native type, so a subclass's Refresh runs
 		// rather than the base declaration.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 		// The native call reports failure through arg instead of throwing; this rethrows any
 		// native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(arg);

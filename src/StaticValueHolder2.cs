@@ -26,7 +26,7 @@ public unsafe class StaticValueHolder2: Il2CppSystem.Object
 		IntPtr* __args = null;
 		// The returned value is ignored because a constructor returns nothing. Any native
 		// exception is written into __exception.
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
 		// Turns a captured native exception into a managed throw, so a failed native constructor
 		// fails the managed one too.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -193,7 +193,7 @@ public class UpdateLoopHost : NativeObjectBase
 			IntPtr* val = null;
 			// Invokes the native clear with no arguments. What is cleared is decided by native
 			// code.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -367,7 +367,7 @@ public class UpdateLoopHost : NativeObjectBase
 			IntPtr* val = null;
 			// The method is looked up on the object's runtime class before invoking, so a native
 			// subclass's override of the abstract Execute runs, not the base slot.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

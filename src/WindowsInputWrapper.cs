@@ -75,7 +75,7 @@ public class WindowsInputWrapper : StateBlock
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsInputWrapper.NativeMethodInfoPtr_Refresh2_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsInputWrapper.NativeMethodInfoPtr_Refresh2_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -87,7 +87,7 @@ public class WindowsInputWrapper : StateBlock
 		IntPtr* ptr = null;
 		// Unlike Refresh and Priority, this calls the stored method directly with no virtual
 		// lookup, so the method found at startup always runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WindowsInputWrapper.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputWrapper.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

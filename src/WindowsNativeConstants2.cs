@@ -134,7 +134,7 @@ public class WindowsNativeConstants2 : Il2CppSystem.Object
         // Runs the native parameterless constructor on the object allocated above. A null argument
         // array is passed because the constructor takes no parameters. Any native exception is
         // written into intPtr instead of being thrown.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         // Turns a native exception reported by the call into a managed one, so constructor
         // failures surface in managed code.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

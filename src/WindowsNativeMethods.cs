@@ -295,7 +295,7 @@ public class WindowsNativeMethods : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// This runs the runtime-side constructor on the object allocated above. Any exception
 			// it throws comes back in ptr and is rethrown on the next line.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -406,7 +406,7 @@ public class WindowsNativeMethods : Il2CppSystem.Object
 	{
 		IntPtr ptr = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

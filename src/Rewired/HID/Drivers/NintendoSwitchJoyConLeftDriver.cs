@@ -57,7 +57,7 @@ public sealed class NintendoSwitchJoyConLeftDriver : NintendoSwitchJoyConDriver
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(A_0);
 		// The native object is allocated by the chained constructor, then its native constructor
 		// runs with the init arguments.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
