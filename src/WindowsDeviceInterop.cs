@@ -105,10 +105,10 @@ public abstract class WindowsDeviceInterop : Il2CppSystem.Object
         // Out-parameter for the runtime's exception object; it stays zero unless the invoked
         // method throws.
         var intPtr = IntPtr.Zero;
-        // Argument vector holds exactly one slot, the native pointer of the record passed by
-        // reference.
+        // Argument vector holds exactly one slot, the address of the record's value (past the
+        // boxed object's header), which the native method takes by reference.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(ao);
+        *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ao));
         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnboxedUInt_Public_Static_UInt32_byref_RotationData_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
         // Must run before the result is unboxed: if the native call threw, the returned pointer is
         // not a valid boxed value.

@@ -76,7 +76,7 @@ public unsafe class JobTests
 		});
 		Il2CppRuntime.OnInvoke(MethodOf<NativeInputHandle>(100665244), call => Il2CppRuntime.Box((byte)(call.Arg<int>(0) + 1)));
 		var rotation = new WindowsDeviceInterop.RotationData();
-		Il2CppRuntime.OnInvoke(MethodOf<WindowsDeviceInterop>(100663880), call => Il2CppRuntime.Box(call.ArgPtr(0) == rotation.Pointer ? 9u : 0u));
+		Il2CppRuntime.OnInvoke(MethodOf<WindowsDeviceInterop>(100663880), call => Il2CppRuntime.Box(call.ArgPtr(0) == rotation.Pointer + Il2CppRuntime.HeaderSize ? 9u : 0u));
 		Il2CppRuntime.OnInvoke(MethodOf<NativeHandle2>(100665616), call => Il2CppRuntime.Box(new NativeHandle2 { Value = call.ArgPtr(0) + 1 }));
 
 		handle[4] = 0x7F;
